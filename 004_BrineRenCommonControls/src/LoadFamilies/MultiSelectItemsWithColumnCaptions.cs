@@ -1,0 +1,31 @@
+using BrineRen.Wpf.Extensions.Base;
+using System.Collections.Generic;
+using System.ComponentModel;
+
+namespace BrineRen.CommonControls.LoadFamilies
+{
+  public class MultiSelectItemsWithColumnCaptions<T> : BindableBase
+  {
+    /// <summary>
+    /// Only replacing the whole list notifies bindings; adding or removing entries in it raises no
+    /// change.
+    /// </summary>
+    public List<MultiSelectItemModel<T>> Items 
+    {
+      get { return _items; }
+      set
+      {
+        _items = value;
+        OnPropertyChanged("Items");
+      }
+    }
+    /// <summary>
+    /// Captions raise no notification, so set them before the view binds.
+    /// </summary>
+    public string SelectColumnCaption { get; set; }
+    public string SelectWebColumnCaption { get; set; }
+    public string DisplayColumnCaption { get; set; }
+    List<MultiSelectItemModel<T>> _items = new List<MultiSelectItemModel<T>>();
+    public event PropertyChangedEventHandler PropertyChanged;
+  }
+}

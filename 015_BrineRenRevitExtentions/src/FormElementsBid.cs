@@ -3,15 +3,11 @@ using System.Resources;
 using System.Windows.Forms;
 using Autodesk.Revit.DB;
 using BrineRen.Revit.Extentions; 
-using BrineRen.Elements;
-using BrineRen.Common; 
 
-using Autodesk.Revit.DB.Architecture;
 using Autodesk.Revit.DB;
 using BrineRen.Revit.Extentions;
 using BrineRen.Geometry;
 using BrineRen.Revit.Extentions;
-using AcaObject = BrineRen.Revit.Extentions.AcaObject; 
 
 
 

@@ -1,0 +1,7 @@
+namespace BrineRen.Common.ValueProviders.Interfaces
+{
+    public interface IValueProvider<in TItem, out TValue>
+    {
+        TValue Provide(TItem item);
+    }
+}

@@ -1,0 +1,24 @@
+// Stand-in for the Revit host API (Autodesk.Revit.DB.Curve): a bounded curve between two end points.
+namespace Autodesk.Revit.DB
+{
+    public abstract class Curve
+    {
+        protected XYZ StartPoint;
+        protected XYZ EndPoint;
+
+        public bool IsBound => true;
+
+        public double Length => StartPoint.DistanceTo(EndPoint);
+
+        /// <summary> 0 gives the start point, 1 the end point. </summary>
+        public XYZ GetEndPoint(int index)
+        {
+            switch (index)
+            {
+                case 0: return StartPoint;
+                case 1: return EndPoint;
+                default: throw new System.ArgumentOutOfRangeException(nameof(index));
+            }
+        }
+    }
+}

@@ -1,9 +1,6 @@
 using BrineRen.HelpWindow.ToolTipModlessWindow;
 using BrineRen.Wpf.Extensions.Base;
-using BrineRen.Wpf.Extensions.ViewModelInteractions;
 using BrineRen.Wpf.Preload;
-using Prism.Commands;
-using Prism.Mvvm;
 using System.Windows;
 
 namespace BrineRen.CommonControls.LoadFamilies

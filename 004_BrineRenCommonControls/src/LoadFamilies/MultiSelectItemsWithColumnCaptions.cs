@@ -10,7 +10,7 @@ namespace BrineRen.CommonControls.LoadFamilies
     /// Only replacing the whole list notifies bindings; adding or removing entries in it raises no
     /// change.
     /// </summary>
-    public List<MultiSelectItemModel<T>> Items 
+    public List<SelectItemModel<T>> Items 
     {
       get { return _items; }
       set
@@ -25,7 +25,7 @@ namespace BrineRen.CommonControls.LoadFamilies
     public string SelectColumnCaption { get; set; }
     public string SelectWebColumnCaption { get; set; }
     public string DisplayColumnCaption { get; set; }
-    List<MultiSelectItemModel<T>> _items = new List<MultiSelectItemModel<T>>();
+    List<SelectItemModel<T>> _items = new List<SelectItemModel<T>>();
     public event PropertyChangedEventHandler PropertyChanged;
   }
 }

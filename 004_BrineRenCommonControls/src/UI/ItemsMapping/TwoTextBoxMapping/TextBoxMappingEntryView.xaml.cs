@@ -1,6 +1,5 @@
 using System.Windows.Controls;
 using System.Windows;
-using BrineRen.Wpf.Styles.CustomTemplates.TextBoxes;
 
 namespace BrineRen.CommonControls.UI.ItemsMapping.TwoTextBoxMapping
 {

@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using BrineRen.Wpf.ItemsMapping;
 
 namespace BrineRen.CommonControls.UI.ItemsMapping.TwoTextBoxMapping
 {

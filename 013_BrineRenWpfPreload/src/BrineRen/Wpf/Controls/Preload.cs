@@ -1,0 +1,9 @@
+namespace BrineRen.Wpf.Controls
+{
+    /// <summary>
+    /// Created by Preloader.Load only so that this assembly is loaded ahead of the screens that use it.
+    /// </summary>
+    public class Preload
+    {
+    }
+}

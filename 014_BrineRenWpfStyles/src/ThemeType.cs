@@ -1,0 +1,7 @@
+namespace BrineRen.Wpf.Styles;
+
+public enum ThemeType
+{
+    Light,
+    Dark
+}

@@ -1,0 +1,8 @@
+namespace BrineRen.Wpf.Styles;
+
+/// <summary>
+/// Created by Preloader.Load only so that this assembly is loaded ahead of the screens that use it.
+/// </summary>
+public class WpfStylesPreload
+{
+}

@@ -20,5 +20,8 @@ namespace Autodesk.Revit.DB
                 default: throw new System.ArgumentOutOfRangeException(nameof(index));
             }
         }
+
+        /// <summary> A reference to the end point that can be dimensioned to. </summary>
+        public Reference GetEndPointReference(int index) => new Reference(GetEndPoint(index));
     }
 }

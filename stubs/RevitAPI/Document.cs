@@ -18,6 +18,8 @@ namespace Autodesk.Revit.DB
             return element;
         }
 
+        public Creation.Document Create => new Creation.Document(this);
+
         public Element GetElement(ElementId id) =>
             id != null && _elements.TryGetValue(id.Value, out var e) ? e : null;
 

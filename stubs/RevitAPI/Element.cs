@@ -12,5 +12,7 @@ namespace Autodesk.Revit.DB
         public Document Document { get; internal set; }
 
         public virtual string Name { get; set; } = "";
+
+        public Location Location { get; set; }
     }
 }

@@ -1,12 +1,8 @@
 using BrineRen.GeometryAnalyzer;
-using BrineRen.GeometryAnalyzer.Measure.Dto;
 using BrineRen.Geometry;
 using BrineRen.Geometry.Extensions;
 using Autodesk.Revit.DB;
 using System.Collections.Generic;
-using BrineRen.CollectionExtensions.Extensions;
-using BrineRen.ElementExtensions.RevitGeometry;
-using BrineRen.Revit.FramingDimensioning.Extensions;
 using BrineRen.Revit.FramingDimensioning.BusinessLogic.Measure.Enums;
 using MeasurementCategory = BrineRen.Revit.FramingDimensioning.BusinessLogic.Measure.Enums.MeasurementCategory;
 

@@ -1,5 +1,4 @@
 using BrineRen.Revit.Extentions;
-using BrineRen.ElementExtentions.StorageClasses.Truss;
 using BrineRen.ElementExtentions.StorageClasses.CNC.DataClasses;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.DB.Structure;

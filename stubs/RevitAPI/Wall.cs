@@ -1,0 +1,8 @@
+// Stand-in for the Revit host API (Autodesk.Revit.DB.Wall): a wall of a wall type.
+namespace Autodesk.Revit.DB
+{
+    public class Wall : Element
+    {
+        public WallType WallType { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+namespace BrineRen.Revit.FramingExtensions4D.Classes.Utils
+{
+    public static class FramingLocalizationUtils
+    {
+        /// <summary>
+        /// The framing tools' text for the key, or the given default text.
+        /// </summary>
+        public static string GetString(string key, string defaultValue)
+        {
+            return Ac.Mui.Localization.GetString(key, defaultValue);
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using BrineRen.CommonControls.UI;
+
+namespace BrineRen.Revit.FramingExtensions4D
+{
+    /// <summary>
+    /// User settings shared by the framing tools.
+    /// </summary>
+    public static class GLOBAL_SETTINGS
+    {
+        public static UserProficiencyLevel UserProficiencySmartDimensions = UserProficiencyLevel.Beginner;
+    }
+}

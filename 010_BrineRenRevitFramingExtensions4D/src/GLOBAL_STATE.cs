@@ -1,0 +1,13 @@
+namespace BrineRen.Revit.FramingExtensions4D
+{
+    /// <summary>
+    /// State shared by the framing tools while the host runs.
+    /// </summary>
+    public static class GLOBAL_STATE
+    {
+        /// <summary>
+        /// Folder, inside the product folder, of the settings common to all tools.
+        /// </summary>
+        public static string CommonSettingFolderName = "Common Settings";
+    }
+}

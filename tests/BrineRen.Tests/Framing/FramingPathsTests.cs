@@ -1,0 +1,56 @@
+using System;
+using System.IO;
+using BrineRen.Revit.FramingExtensions4D;
+using BrineRen.Revit.FramingExtensions4D.Classes.Utils;
+using BrineRen.Utilities.AppDomainUtils;
+using Xunit;
+
+namespace BrineRen.Tests.Framing
+{
+    public class FramingPathsTests
+    {
+        [Fact]
+        public void ConfigurationFolders_FollowProductEditionAndStoredPath()
+        {
+            string root = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            string xdg = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", root);
+            string appData = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
+            try
+            {
+                ConfigAppDomain.SetValue("ApplicationData_ToolName", "Tool");
+                GLOBAL_PARAMETERS.CONF_PREFIX = "Wood";
+
+                // Nothing stored yet: the common folder of the product is created and stored.
+                string common = Path.Combine(appData, "Tool", GLOBAL_STATE.CommonSettingFolderName);
+                Assert.Equal(Path.Combine(common, "Framing Configurations", "Wood"), ConfigurationRepositoryPathUtils.GetPathToFramingConfigurations());
+                Assert.True(Directory.Exists(common));
+                Assert.Equal(common, FramingConfigurationPathConfigUtils.GetPathSettings());
+
+                string shared = Path.Combine(root, "Shared");
+                FramingConfigurationPathConfigUtils.SetPath(FramingConfigurationPathConfigUtils.GetPathSettingsOld(), shared);
+                string filters = Path.Combine(shared, "Selection Filters Configurations");
+                Assert.Equal(filters, ConfigurationRepositoryPathUtils.GetOrCreatePathToSelectionFiltersConfigurations());
+                Assert.True(Directory.Exists(filters));
+
+                ConfigAppDomain.SetValue("ApplicationData_SubProductA98CLT", "CLT");
+                Assert.Equal(Path.Combine(shared, "CLT"), ConfigurationRepositoryPathUtils.GetPathToCommonToolFolder());
+
+                GLOBAL_PARAMETERS.IsTruss = true;
+                Assert.Equal(Path.Combine(appData, "Tool", "CLT"), ConfigurationRepositoryPathUtils.GetPathToCommonToolFolder());
+                ConfigAppDomain.SetValue("ApplicationData_SubProductA98CLT", null);
+                Assert.Equal(Path.Combine(appData, "Tool"), ConfigurationRepositoryPathUtils.GetPathToCommonToolFolder());
+            }
+            finally
+            {
+                GLOBAL_PARAMETERS.IsTruss = false;
+                GLOBAL_PARAMETERS.CONF_PREFIX = "";
+                foreach (var key in new[] { "ApplicationData_ToolName", "ApplicationData_SubProductA98CLT", "FramingConfigurationPath" })
+                    ConfigAppDomain.SetValue(key, null);
+                Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", xdg);
+                if (Directory.Exists(root))
+                    Directory.Delete(root, true);
+            }
+        }
+    }
+}

@@ -3,8 +3,5 @@ namespace BrineRen.ElementExtentions.StorageClasses
     /// <summary> A key and its value as stored with an element. </summary>
     public class KeyValue
     {
-        public string Key { get; set; }
-
-        public string Value { get; set; }
     }
 }

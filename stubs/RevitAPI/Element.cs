@@ -1,5 +1,7 @@
 // Stand-in for the Revit host API (Autodesk.Revit.DB.Element): an element that a document holds by id.
 using System;
+using System.Collections.Generic;
+using System.Linq;
 
 namespace Autodesk.Revit.DB
 {
@@ -14,5 +16,24 @@ namespace Autodesk.Revit.DB
         public virtual string Name { get; set; } = "";
 
         public Location Location { get; set; }
+
+        private readonly List<Parameter> _parameters = new List<Parameter>();
+
+        /// <summary> The element's parameter of that name, or null when it has none. </summary>
+        public Parameter LookupParameter(string name) => _parameters.FirstOrDefault(p => p.Name == name);
+
+        /// <summary> Stand-in only: gives the element a parameter of that name (in Revit, a project or family parameter). </summary>
+        public Parameter AddParameter(string name)
+        {
+            var parameter = new Parameter(name);
+            _parameters.Add(parameter);
+            return parameter;
+        }
+
+        /// <summary> Stand-in only: settable here; in Revit the category follows from the element's family or type. </summary>
+        public Category Category { get; set; }
+
+        /// <summary> The id of the element's type; an element that has no type (a type itself) gives the invalid id. </summary>
+        public virtual ElementId GetTypeId() => ElementId.InvalidElementId;
     }
 }

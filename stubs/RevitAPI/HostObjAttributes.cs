@@ -2,7 +2,7 @@
 // which keeps its compound (layered) structure; a type without one gives null.
 namespace Autodesk.Revit.DB
 {
-    public class HostObjAttributes : Element
+    public class HostObjAttributes : ElementType
     {
         private CompoundStructure _compoundStructure;
 

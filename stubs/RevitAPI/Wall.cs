@@ -4,5 +4,7 @@ namespace Autodesk.Revit.DB
     public class Wall : Element
     {
         public WallType WallType { get; set; }
+
+        public override ElementId GetTypeId() => WallType?.Id ?? ElementId.InvalidElementId;
     }
 }

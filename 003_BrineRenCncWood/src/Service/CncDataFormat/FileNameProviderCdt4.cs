@@ -1,11 +1,7 @@
 using System.Runtime;
 using Autodesk.Revit.DB;
-using BrineRen.CncUtils.Model;
 using BrineRen.CncUtils.Model.FileNamimg;
-using BrineRen.CncUtils.Model.FileNamimg.Patterns;
 using BrineRen.CncUtils.Model.FileNamimg.Providers;
-using BrineRen.CncUtils.Model.FileNamimg.Solvers;
-using BrineRen.CncUtils.Model.FileNamimg.Validators;
 
 namespace BrineRen.CncWood.Service.CncDataFormat
 {

@@ -36,7 +36,7 @@ public enum CncType {
     HowickMetroll = 3,
     HowickMetrollLog = 4,
     /// <summary>
-    /// None is 5 and is not the highest value, so a new type takes the next number after 26.
+    /// None is 5 and is not the highest value, so a new type takes the next number after 34.
     /// </summary>
     None = 5,
     PinacleX5 = 6,
@@ -59,5 +59,13 @@ public enum CncType {
     KnudsonKfsT1420 = 23,
     MiTekEhxIN4HornetSaw = 24,
     Arkitech = 25,
-    EasyFrameEzx = 26
+    EasyFrameEzx = 26,
+    AssemblyStation = 27,
+    Steel = 28,
+    Nailing = 29,
+    FramingLine = 30,
+    CutSaw = 31,
+    CutSawExtended = 32,
+    Saw = 33,
+    Cdt4 = 34
 }

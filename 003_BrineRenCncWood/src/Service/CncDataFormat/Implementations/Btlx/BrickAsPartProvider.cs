@@ -1,11 +1,8 @@
 using BrineRen.Common.ValueProviders.Interfaces;
 using BrineRen.ElementExtentions;
 using BrineRen.CncWood.Service.Cuts.Part;
-using BrineRen.CncWood.Constants;
 using BrineRen.CncWood.Service.Cuts;
-using BrineRen.CncWood.Service.Cuts.Part.Processings;
 using BrineRen.GeometryAnalyzer.GeometryParsers.BeamParsers.Interfaces;
-using BrineRen.GeometryAnalyzer.GeometryParsers.IfcCylinderParsers.Implementation;
 using BTLxXml;
 using System;
 

@@ -6,7 +6,7 @@ namespace BrineRen.BimCore.Models.Parameters
     /// <summary>
     /// Describes a parameter by its unique id and display name.
     /// </summary>
-    public class ParamInfo
+    public class ParamInfo : IParamInfo
     {
         public ParamInfo()
         {
@@ -20,6 +20,7 @@ namespace BrineRen.BimCore.Models.Parameters
 
         public string Uid { get; set; }
         public string Name { get; set; }
+        public string NameSource => Name;
         public ParameterSource Source { get; set; }
         public StorageType ParamStorageType { get; set; }
         public bool IsReadOnly { get; set; }

@@ -29,5 +29,11 @@ namespace Autodesk.Revit.DB
             _parameters.Add(parameter);
             return parameter;
         }
+
+        /// <summary> Stand-in only: settable here; in Revit the category follows from the element's family or type. </summary>
+        public Category Category { get; set; }
+
+        /// <summary> The id of the element's type; an element that has no type (a type itself) gives the invalid id. </summary>
+        public virtual ElementId GetTypeId() => ElementId.InvalidElementId;
     }
 }

@@ -4,7 +4,7 @@ using System.Drawing;
 
 namespace Autodesk.Revit.DB
 {
-    public class HostObjAttributes : Element
+    public class HostObjAttributes : ElementType
     {
         private CompoundStructure _compoundStructure;
 

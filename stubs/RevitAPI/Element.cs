@@ -13,6 +13,9 @@ namespace Autodesk.Revit.DB
 
         public Document Document { get; internal set; }
 
+        /// <summary> Whether the element is still held by its document. </summary>
+        public bool IsValidObject => Document != null && Document.GetElement(Id) == this;
+
         public virtual string Name { get; set; } = "";
 
         public Location Location { get; set; }
@@ -29,5 +32,8 @@ namespace Autodesk.Revit.DB
             _parameters.Add(parameter);
             return parameter;
         }
+
+        /// <summary> Stand-in only: settable here; in Revit the category follows from the element's family or type. </summary>
+        public Category Category { get; set; }
     }
 }

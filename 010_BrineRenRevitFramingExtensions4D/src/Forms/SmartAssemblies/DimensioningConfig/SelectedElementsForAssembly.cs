@@ -1,4 +1,4 @@
-using Tallenex.Mui;
+using Ac.Mui;
 
 
 namespace BrineRen.Revit.FramingExtensions4D.Forms.SmartAssemblies.DimensioningConfig

@@ -2,7 +2,6 @@
 
 using Autodesk.Revit.DB;
 using Autodesk.Revit.UI.Selection;
-using BrineRen.Revit.Extentions.Cs.Misc.Extensions;
 using BrineRen.Revit.FramingExtensions4D.Forms.SmartDetails.Model.Configurations;
 using BrineRen.Revit.FramingExtensions4D.Forms.SmartDetails.VM.Tabs;
 

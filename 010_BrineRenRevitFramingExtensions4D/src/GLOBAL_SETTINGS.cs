@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using Autodesk.Revit.DB;
 using BrineRen.CommonControls.UI;
 
 namespace BrineRen.Revit.FramingExtensions4D
@@ -8,5 +10,15 @@ namespace BrineRen.Revit.FramingExtensions4D
     public static class GLOBAL_SETTINGS
     {
         public static UserProficiencyLevel UserProficiencySmartDimensions = UserProficiencyLevel.Beginner;
+
+        /// <summary>
+        /// The stud (beam) types of the document, as last loaded.
+        /// </summary>
+        public static IList<Element> GlobalBeamsCache = new List<Element>();
+
+        /// <summary>
+        /// The detail types of the document, as last loaded.
+        /// </summary>
+        public static IList<Element> GlobalDetailsStatic = new List<Element>();
     }
 }

@@ -1,3 +1,6 @@
+using System.Collections.Generic;
+using BrineRen.Revit.FramingExtensions4D.Classes.DataClasses;
+
 namespace BrineRen.Revit.FramingExtensions4D
 {
     /// <summary>
@@ -9,5 +12,10 @@ namespace BrineRen.Revit.FramingExtensions4D
         /// Folder, inside the product folder, of the settings common to all tools.
         /// </summary>
         public static string CommonSettingFolderName = "Common Settings";
+
+        /// <summary>
+        /// The frames that the framing tools hold for the hosts of the open documents, one a host.
+        /// </summary>
+        public static List<TotalFrame> Frames = new List<TotalFrame>();
     }
 }

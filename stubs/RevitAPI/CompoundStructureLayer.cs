@@ -5,5 +5,8 @@ namespace Autodesk.Revit.DB
     public class CompoundStructureLayer
     {
         public ElementId MaterialId { get; set; } = ElementId.InvalidElementId;
+
+        /// <summary> The thickness of the layer. </summary>
+        public double Width { get; set; }
     }
 }

@@ -29,5 +29,8 @@ namespace Autodesk.Revit.DB
             _parameters.Add(parameter);
             return parameter;
         }
+
+        /// <summary> Stand-in only: settable here; in Revit the category follows from the element's family or type. </summary>
+        public Category Category { get; set; }
     }
 }

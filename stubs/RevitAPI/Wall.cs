@@ -4,5 +4,8 @@ namespace Autodesk.Revit.DB
     public class Wall : Element
     {
         public WallType WallType { get; set; }
+
+        /// <summary> The direction the exterior side faces. Stand-in only: set by the caller that builds the wall (Revit derives it from the location line and flip). </summary>
+        public XYZ Orientation { get; set; }
     }
 }

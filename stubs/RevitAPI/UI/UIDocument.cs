@@ -11,5 +11,7 @@ namespace Autodesk.Revit.UI
         public Document Document { get; }
 
         public View ActiveView { get; set; }
+
+        public Selection.Selection Selection { get; } = new Selection.Selection();
     }
 }

@@ -1,11 +1,9 @@
 namespace BrineRen.Revit.FramingExtensions4D.Classes.Framing.Nogging
 {
     using System.Runtime.CompilerServices;
-    using BrineRen.Revit.FramingDimensioning.FramingElements;
     using BrineRen.Revit.FramingExtensions4D.Classes.DataClasses;
     using BrineRen.Revit.FramingExtensions4D.Classes.Joins.CustomFramingJoins.ViewModel;
     using BrineRen.Revit.FramingExtensions4D.Classes.Mark;
-    using BrineRen.Revit.UnitUtilities.RvtUtilities;
     using Autodesk.Revit.DB;
 
     public class ElementToSplitInfo : LineBeamAndSegmentUID

@@ -1,3 +1,7 @@
+using System.Collections.Generic;
+using Autodesk.Revit.DB;
+using BrineRen.Revit.FramingExtensions4D.Classes.DataClasses;
+
 namespace BrineRen.Revit.FramingExtensions4D.Classes.Selection
 {
     /// <summary>
@@ -5,5 +9,14 @@ namespace BrineRen.Revit.FramingExtensions4D.Classes.Selection
     /// </summary>
     public class WallAndFrames
     {
+        public WallAndFrames(Wall wall, List<TotalFrame> frames)
+        {
+            Wall = wall;
+            Frames = frames;
+        }
+
+        public Wall Wall { get; }
+
+        public List<TotalFrame> Frames { get; }
     }
 }

@@ -8,6 +8,19 @@ namespace BrineRen.ElementExtentions
     /// </summary>
     public class DocumentContainer
     {
+        public DocumentContainer()
+        {
+        }
+
+        /// <summary>
+        /// The document active in the session. The two flags tell whether linked documents and
+        /// only the active view are searched; no caller reads them back here.
+        /// </summary>
+        public DocumentContainer(UIApplication uiApp, bool includeLinkedDocuments, bool activeViewOnly)
+        {
+            UiDoc = uiApp.ActiveUIDocument;
+        }
+
         public UIDocument UiDoc { get; set; }
 
         public Document Doc => UiDoc.Document;

@@ -1,4 +1,6 @@
+using System;
 using System.Collections;
+using System.Collections.Generic;
 
 namespace BrineRen.CollectionExtensions
 {
@@ -7,6 +9,14 @@ namespace BrineRen.CollectionExtensions
         public static bool IsNullOrEmptyIList(this IList list)
         {
             return list == null || list.Count == 0;
+        }
+
+        public static void ForEachExt<T>(this IEnumerable<T> items, Action<T> action)
+        {
+            foreach (T item in items)
+            {
+                action(item);
+            }
         }
     }
 }

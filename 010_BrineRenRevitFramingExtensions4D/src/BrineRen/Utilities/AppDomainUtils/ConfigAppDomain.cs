@@ -9,6 +9,8 @@ namespace BrineRen.Utilities.AppDomainUtils
     public static class ConfigAppDomain
     {
         private const string SubProductFolderKey = "ApplicationData_SubProductA98CLT";
+        private const string HelpUrlKey = "ApplicationData_HelpUrl";
+        private const string ComponentDisplayNameKey = "ApplicationData_ComponentDisplayName";
 
         public static string GetValue(string key, string defaultValue)
         {
@@ -27,6 +29,22 @@ namespace BrineRen.Utilities.AppDomainUtils
         public static bool IsWoodFramingCltOrSmartDocumentation()
         {
             return !string.IsNullOrEmpty(GetValue(SubProductFolderKey, ""));
+        }
+
+        /// <summary>
+        /// Address of the product's help that the host set; empty when none.
+        /// </summary>
+        public static string GetHelpUrl()
+        {
+            return GetValue(HelpUrlKey, "");
+        }
+
+        /// <summary>
+        /// Name of the product shown in window titles; the tool folder's name unless the host set one.
+        /// </summary>
+        public static string GetComponentDisplayName()
+        {
+            return GetValue(ComponentDisplayNameKey, ApplicationData.GetToolNameFolderName());
         }
     }
 }

@@ -793,7 +793,7 @@ namespace BrineRen.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
 
                             if (refreshMethod != null) //only underlying classes for a single view might no support any kind of Tab refresh method
                             {
-                                if (refreshMethod.GetType() == typeof(PartConfigurationVM) || refreshMethod.GetType() == typeof(SheathingConfigurationVM))
+                                if (EffectiveConfigurationVm.GetType() == typeof(PartConfigurationVM) || EffectiveConfigurationVm.GetType() == typeof(SheathingConfigurationVM))
                                 {
                                     refreshMethod.Invoke(tabs, new object[] { EffectiveConfigurationVm });
                                 }

@@ -1,5 +1,4 @@
 using BrineRen.Revit.FramingExtensions4D.Classes.Utils;
-using BrineRen.Revit.FramingExtensions4D.Forms.PartConfiguration.View;
 using BrineRen.Repository.Localization;
 using BrineRen.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig;
 using BrineRen.Revit.FramingExtensions4D.Classes.Parts.Split;

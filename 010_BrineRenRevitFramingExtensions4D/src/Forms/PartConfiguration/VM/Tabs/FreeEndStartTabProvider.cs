@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Xml.Serialization;
 using BrineRen.Revit.FramingExtensions4D.Classes.Utils;
-using BrineRen.Revit.FramingExtensions4D.Forms.PartConfiguration.View;
 using BrineRen.Repository.Localization;
 using BrineRen.Wpf.Extensions.Base;
 using BrineRen.CommonControls.UI.TreeConfiguration.Classes;

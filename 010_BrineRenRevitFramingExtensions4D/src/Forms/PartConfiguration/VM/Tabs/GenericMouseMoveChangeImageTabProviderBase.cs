@@ -14,5 +14,13 @@ namespace BrineRen.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs
             BaseImageName = baseImageName;
             SetDefaultImages();
         }
+
+        /// <summary>
+        /// Takes the default images again, in the folder of the current host type and tool.
+        /// </summary>
+        public void RefreshTabImages(PartOrSheathingConfigurationVMBase settings)
+        {
+            SetDefaultImages();
+        }
     }
 }

@@ -6,7 +6,6 @@ using BrineRen.Repository.Configuration.Interfaces;
 using BrineRen.Repository.Localization;
 using BrineRen.Wpf.Extensions.Base;
 using System.Windows.Input;
-using BrineRen.Revit.FramingExtensions4D.Forms.PartConfiguration.View;
 using Config = BrineRen.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig.Config;
 
 namespace BrineRen.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs
@@ -58,9 +57,9 @@ namespace BrineRen.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs
             {
                 replaceStr = "pack://application:,,,/BrineRen.Revit.FramingExtensions4D;component\\Forms\\PartConfiguration\\Resources\\NonSheathingParts\\Images";
 
-                // Any host type other than NONE uses the floor image sets, metal or wood; this is
+                // Any host type other than WallFrame uses the floor image sets, metal or wood; this is
                 // checked before the plain steel case.
-                if (GLOBAL_STATE.FRAME_HOST_TYPE != Config.ConfigurationType.NONE)
+                if (GLOBAL_STATE.FRAME_HOST_TYPE != Classes.DataClasses.FrameHostType.WallFrame)
                 {
                     return GLOBAL_STATE.IsSteelTool()
                         ? BaseImagePath.Replace(
@@ -80,7 +79,7 @@ namespace BrineRen.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs
             }
             else
             {
-                if (GLOBAL_STATE.FRAME_HOST_TYPE != Config.ConfigurationType.NONE)
+                if (GLOBAL_STATE.FRAME_HOST_TYPE != Classes.DataClasses.FrameHostType.WallFrame)
                 {
                     return GLOBAL_STATE.IsSteelTool()
                         ? BaseImagePath.Replace(
@@ -99,7 +98,7 @@ namespace BrineRen.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs
                 }
             }
 
-            // Wood tool with host type NONE keeps the default image folder.
+            // Wood tool with host type WallFrame keeps the default image folder.
             return BaseImagePath;
         }
 

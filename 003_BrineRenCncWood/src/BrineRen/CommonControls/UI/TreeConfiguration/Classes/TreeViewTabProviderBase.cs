@@ -1,4 +1,5 @@
 using BrineRen.CommonControls.UI.TreeConfiguration.Classes.Interfaces;
+using BrineRen.Wpf.Extensions.Base;
 
 namespace BrineRen.CommonControls.UI.TreeConfiguration.Classes
 {
@@ -6,8 +7,12 @@ namespace BrineRen.CommonControls.UI.TreeConfiguration.Classes
     /// Base of the tabs of the configuration tree: a tag, a caption and the settings object the tab
     /// edits.
     /// </summary>
-    public class TreeViewTabProviderBase : ITreeViewTabProvider
+    public class TreeViewTabProviderBase : BindableBase, ITreeViewTabProvider
     {
+        private string _tabInnerImage;
+        private string _tabOutterImage;
+        private bool _isVisible = true;
+
         public string TAG { get; set; }
 
         public string DisplayName { get; set; }
@@ -20,5 +25,41 @@ namespace BrineRen.CommonControls.UI.TreeConfiguration.Classes
         public bool TabOutterImageVisible { get; set; }
 
         public object Data { get; set; }
+
+        /// <summary>
+        /// Pack URI of the tab's first (2D) picture.
+        /// </summary>
+        public string TabInnerImage
+        {
+            get { return _tabInnerImage; }
+            set
+            {
+                _tabInnerImage = value;
+                OnPropertyChanged(nameof(TabInnerImage));
+            }
+        }
+
+        /// <summary>
+        /// Pack URI of the tab's second (3D) picture.
+        /// </summary>
+        public string TabOutterImage
+        {
+            get { return _tabOutterImage; }
+            set
+            {
+                _tabOutterImage = value;
+                OnPropertyChanged(nameof(TabOutterImage));
+            }
+        }
+
+        public bool IsVisible
+        {
+            get { return _isVisible; }
+            set
+            {
+                _isVisible = value;
+                OnPropertyChanged(nameof(IsVisible));
+            }
+        }
     }
 }

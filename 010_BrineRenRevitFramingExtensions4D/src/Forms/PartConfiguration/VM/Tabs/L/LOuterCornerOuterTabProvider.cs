@@ -1,5 +1,4 @@
 using BrineRen.CommonControls.UI.TreeConfiguration.Classes;
-using BrineRen.Revit.FramingExtensions4D.Forms.PartConfiguration.View;
 using BrineRen.Repository.Localization;
 using BrineRen.Wpf.Extensions.Base;
 

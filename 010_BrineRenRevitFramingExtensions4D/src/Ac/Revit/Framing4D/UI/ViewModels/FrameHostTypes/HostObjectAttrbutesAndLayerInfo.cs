@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 namespace Ac.Revit.Framing4D.UI.ViewModels.FrameHostTypes
 {
     /// <summary>
@@ -5,5 +7,10 @@ namespace Ac.Revit.Framing4D.UI.ViewModels.FrameHostTypes
     /// </summary>
     public class HostObjectAttrbutesAndLayerInfo
     {
+        public string UniqueId { get; set; }
+
+        public string Name { get; set; }
+
+        public List<FrameLayerLinkInfo> Layers { get; set; } = new List<FrameLayerLinkInfo>();
     }
 }

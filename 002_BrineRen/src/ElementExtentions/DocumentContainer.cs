@@ -13,8 +13,8 @@ namespace BrineRen.ElementExtentions
         }
 
         /// <summary>
-        /// The document active in the session. The two flags tell whether linked documents and
-        /// only the active view are searched; no caller reads them back here.
+        /// Holds the document active in the session. Nothing in these libraries reads the two
+        /// flags the caller passes, so they change nothing here.
         /// </summary>
         public DocumentContainer(UIApplication uiApp, bool includeLinkedDocuments, bool activeViewOnly)
         {

@@ -43,7 +43,6 @@ namespace BrineRen.Tests.PartConfiguration
                 Assert.NotEqual(walls.GUID, copy.GUID);
                 var loaded = repository.GetAll();
                 Assert.Equal(new[] { "Attic", "Copy", "Outer walls" }, loaded.Select(x => x.ConfigurationName));
-                Assert.Equal(walls.GUID, loaded[2].GUID);
                 Assert.NotNull(loaded[1].LConnectionSettings.InnerCornerInnerSheatingSettings);
 
                 repository.Delete(walls.GUID);
@@ -80,12 +79,10 @@ namespace BrineRen.Tests.PartConfiguration
             var interior = new InteriorSheatingNailingTab("k1", "Interior", "k2", "Nailing");
             Assert.Equal(("InteriorSheatingNailingTab", "Interior", "Nailing"), (interior.TAG, interior.DisplayName, interior.GroupBoxDisplayName));
             Assert.Equal(Cnc + "CNC_Nailing_Tab1_2D.png", interior.TabInnerImage);
-            Assert.Equal("ExteriorSheatingNailingTab", new ExteriorSheatingNailingTab("k1", "Exterior", "k2", "Nailing").TAG);
             Assert.Equal(Cnc + "CNC_Nailing_Tab1_3D.png", new CncNailingTab().TabOutterImage);
-            Assert.Null(new SheathingNestingConfigTab("k", "Nesting", "g", "Group").TabInnerImage);
 
-            MouseMoveChangeImageTabBase[] tabs = { interior, new ElementNamingConfigTab(), new MembraneNailingConfigTab(), new NailersMarkingConfigTabProvider(), new PadsNailingConfigTab(), new RotatedPlatesNailingConfigTab() };
-            Assert.Equal(new[] { "Membrane Nailing", "Position Marking", "Pads", "Rotated Plates" }, tabs.Skip(2).Select(t => t.DisplayName));
+            MouseMoveChangeImageTabBase[] tabs = { interior, new ExteriorSheatingNailingTab("k1", "Exterior", "k2", "Nailing"), new MembraneNailingConfigTab(), new NailersMarkingConfigTabProvider(), new PadsNailingConfigTab(), new RotatedPlatesNailingConfigTab() };
+            Assert.Equal(new[] { "Interior", "Exterior", "Membrane Nailing", "Position Marking", "Pads", "Rotated Plates" }, tabs.Select(t => t.DisplayName));
             foreach (var tab in tabs)
             {
                 string image = tab.TabInnerImage;

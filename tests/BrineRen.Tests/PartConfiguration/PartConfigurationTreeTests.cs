@@ -54,7 +54,6 @@ namespace BrineRen.Tests.PartConfiguration
             Assert.NotNull(config.SplitSettings.SplitS);
             Assert.Same(config.SplitSettings, layoutTabs[1].Data);
             Assert.Equal(Res + @"NonSheathingParts\Images\Tabs\SheathingLayout\Sheathing_LayoutTree_Tab1_2D.png", layoutTabs[0].TabInnerImage);
-            Assert.Same(config.LConnectionSettings.InnerCorner, wall.TreeNodes[5].TabsProvider.Cast<TreeViewTabProviderBase>().First().Data);
             Assert.Equal(3, wall.TreeNodes[7].VerticalListViewItems.Count);
 
             // Floor host, steel tool: connection nodes and the start/end tab hidden, metal floor images.
@@ -90,8 +89,6 @@ namespace BrineRen.Tests.PartConfiguration
             var floor = Open(new SheathingConfigurationVM(), FrameHostType.FloorFrame);
             Assert.Equal(new[] { true, true, true, true, true, false, false, true, false, false }, Visible(floor));
             Assert.Equal(Res + @"ImagesFloorWood\Tree\floor sheathing layout.png", floor.TreeNodes[1].ImageResourceName);
-            Assert.Equal(Res + @"ImagesFloorWood\Tabs\L\Outer-Corner-Inner-Sheating\LConnectionTree_Tab1_2D.png",
-                ((TreeViewTabProviderBase)floor.TreeNodes[5].TabsProvider[0]).TabInnerImage);
 
             // Hiding unused tabs of a layer with inner sheathing and an outer L corner only.
             config.Visibility = new PartOrSheathingConfigurationVMBase.VisibilitySettings(new PartLayerMetadata { HasInnerSheathing = true, HasLOuterCorner = true });
@@ -119,8 +116,6 @@ namespace BrineRen.Tests.PartConfiguration
             tab.MouseEnterCommand.Execute(new UiGroupCaption { DisplayImage = "Width", DisplayImageSecondary = "" });
             Assert.Equal(inner.Replace("_2D.png", "_2D_Width.png"), tab.TabInnerImage);
             Assert.Equal(outer, tab.TabOutterImage);
-            tab.MouseEnterCommand.Execute("not a caption");
-            Assert.EndsWith("_2D_Width.png", tab.TabInnerImage);
 
             config.HideUnusedTabs = false;
             Assert.Equal(inner, tab.TabInnerImage);

@@ -20,5 +20,10 @@ namespace BrineRen.Revit.FramingExtensions4D
         /// The detail types of the document, as last loaded.
         /// </summary>
         public static IList<Element> GlobalDetailsStatic = new List<Element>();
+
+        /// <summary>
+        /// Shows every node of the configuration trees, also those hidden for the current host type.
+        /// </summary>
+        public static bool OPEN_ALL_TREE = false;
     }
 }

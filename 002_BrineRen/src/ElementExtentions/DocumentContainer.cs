@@ -8,6 +8,19 @@ namespace BrineRen.ElementExtentions
     /// </summary>
     public class DocumentContainer
     {
+        public DocumentContainer()
+        {
+        }
+
+        /// <summary>
+        /// Holds the document active in the session. Nothing in these libraries reads the two
+        /// flags the caller passes, so they change nothing here.
+        /// </summary>
+        public DocumentContainer(UIApplication uiApp, bool includeLinkedDocuments, bool activeViewOnly)
+        {
+            UiDoc = uiApp.ActiveUIDocument;
+        }
+
         public UIDocument UiDoc { get; set; }
 
         public Document Doc => UiDoc.Document;

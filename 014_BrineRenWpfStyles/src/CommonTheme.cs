@@ -1,5 +1,4 @@
 using System.Windows;
-using System.Windows.Media;
 
 namespace BrineRen.Wpf.Styles;
 
@@ -8,8 +7,4 @@ namespace BrineRen.Wpf.Styles;
 /// </summary>
 public class CommonTheme : ResourceDictionary, IThemeResources
 {
-    public CommonTheme()
-    {
-        Add("AccentBrush", new SolidColorBrush(Color.FromRgb(0x17, 0x7B, 0xF1)));
-    }
 }

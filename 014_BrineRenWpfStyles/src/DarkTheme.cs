@@ -1,16 +1,10 @@
 using System.Windows;
-using System.Windows.Media;
 
 namespace BrineRen.Wpf.Styles;
 
 /// <summary>
-/// White text on the dark blue background of the screens; holds the same keys as LightTheme.
+/// Resources of the dark theme.
 /// </summary>
 public class DarkTheme : ResourceDictionary, IThemeResources
 {
-    public DarkTheme()
-    {
-        Add("BackgroundBrush", new SolidColorBrush(Color.FromRgb(0x09, 0x20, 0x2B)));
-        Add("ForegroundBrush", Brushes.White);
-    }
 }

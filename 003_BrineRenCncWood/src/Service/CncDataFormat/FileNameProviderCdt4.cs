@@ -1,5 +1,6 @@
 using System.Runtime;
 using Autodesk.Revit.DB;
+using BrineRen.CncUtils.Model;
 using BrineRen.CncUtils.Model.FileNamimg;
 using BrineRen.CncUtils.Model.FileNamimg.Providers;
 

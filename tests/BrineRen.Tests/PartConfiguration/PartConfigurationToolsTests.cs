@@ -17,6 +17,7 @@ using Xunit;
 
 namespace BrineRen.Tests.PartConfiguration
 {
+    [Collection("FrameHostTypeAndSteelTool")]
     public class PartConfigurationToolsTests
     {
         private const string Cnc = @"pack://application:,,,/BrineRen.Revit.FramingExtensions4D;component\Forms\PartConfiguration\Resources\Images\Tabs\CNC\";

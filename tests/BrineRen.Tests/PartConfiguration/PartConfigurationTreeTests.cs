@@ -10,7 +10,9 @@ using Xunit;
 
 namespace BrineRen.Tests.PartConfiguration
 {
-    // One class: host type, steel tool and OPEN_ALL_TREE are shared state, so these tests must not run in parallel.
+    // Host type, steel tool and OPEN_ALL_TREE are shared state: these tests and the tab tests, whose images
+    // depend on them, share one collection so that they do not run in parallel.
+    [Collection("FrameHostTypeAndSteelTool")]
     public class PartConfigurationTreeTests
     {
         private const string Res = @"pack://application:,,,/BrineRen.Revit.FramingExtensions4D;component\Forms\PartConfiguration\Resources\";

@@ -1,6 +1,7 @@
 using System.Linq;
 using BrineRen.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig;
 using BrineRen.Revit.FramingExtensions4D.Classes.Joins.CustomFramingJoins.Model;
+using BrineRen.Wpf.Extensions.ObservableCollections;
 using BrineRen.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig.OpeningModel.Configurations.LayeredTypes;
 
 namespace BrineRen.Revit.FramingExtensions4D.Classes.Framing.Update.TopBottomPlates.Model

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using BrineRen.CommonControls.Services;
 using BrineRen.Revit.FramingExtensions4D;
 using BrineRen.Revit.FramingExtensions4D.Classes.Utils;
 using BrineRen.Utilities.AppDomainUtils;
@@ -9,6 +10,8 @@ namespace BrineRen.Tests.Framing
 {
     public class FramingPathsTests
     {
+        private const string UserFilesKey = "PelreLiaRevitBidExtentionsA98.SpecialFolderForUserSpecificFiles";
+
         [Fact]
         public void ConfigurationFolders_FollowProductEditionAndStoredPath()
         {
@@ -19,6 +22,7 @@ namespace BrineRen.Tests.Framing
             try
             {
                 ConfigAppDomain.SetValue("ApplicationData_ToolName", "Tool");
+                ConfigAppDomain.SetValue(UserFilesKey, Path.Combine(root, "User"));
                 GLOBAL_PARAMETERS.CONF_PREFIX = "Wood";
 
                 // Nothing stored yet: the common folder of the product is created and stored.
@@ -28,7 +32,11 @@ namespace BrineRen.Tests.Framing
                 Assert.Equal(common, FramingConfigurationPathConfigUtils.GetPathSettings());
 
                 string shared = Path.Combine(root, "Shared");
-                FramingConfigurationPathConfigUtils.SetPath(FramingConfigurationPathConfigUtils.GetPathSettingsOld(), shared);
+                // The folder the user picks in ConfigurePath's dialog becomes the root.
+                var locations = ConfigurePathsController.Create().SetDirectoryPath(Path.Combine(root, "User"));
+                var chosen = locations.Load();
+                chosen.SetActive(shared);
+                locations.Save(chosen);
                 string filters = Path.Combine(shared, "Selection Filters Configurations");
                 Assert.Equal(filters, ConfigurationRepositoryPathUtils.GetOrCreatePathToSelectionFiltersConfigurations());
                 Assert.True(Directory.Exists(filters));
@@ -45,7 +53,7 @@ namespace BrineRen.Tests.Framing
             {
                 GLOBAL_PARAMETERS.IsTruss = false;
                 GLOBAL_PARAMETERS.CONF_PREFIX = "";
-                foreach (var key in new[] { "ApplicationData_ToolName", "ApplicationData_SubProductA98CLT", "FramingConfigurationPath" })
+                foreach (var key in new[] { "ApplicationData_ToolName", "ApplicationData_SubProductA98CLT", UserFilesKey })
                     ConfigAppDomain.SetValue(key, null);
                 Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", xdg);
                 if (Directory.Exists(root))

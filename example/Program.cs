@@ -19,6 +19,7 @@ using BrineRen.Revit.Extentions.Common.Controls.RoomData.HellperClasses;
 using BrineRen.Revit.Extentions.InsertElements.ByCategory.RulesConfiguration;
 using BrineRen.Revit.FramingExtensions4D.Classes.CNC.MarkingConfig.NamingRules;
 using BrineRen.Revit.FramingExtensions4D.Classes.Utils;
+using BrineRen.Utilities.AppDomainUtils;
 
 namespace BrineRen.Example
 {
@@ -26,6 +27,10 @@ namespace BrineRen.Example
     {
         public static void Main()
         {
+            // The host add-in names the folder for the user's own files before any tool runs.
+            ConfigAppDomain.SetValue("PelreLiaRevitBidExtentionsA98.SpecialFolderForUserSpecificFiles",
+                System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "BrineRen", "User Files"));
+
             var doc = new Document();
             var walls = new Category(BuiltInCategory.OST_Walls);
             Material cladding = doc.AddElement(new Material { Name = "Timber cladding" });

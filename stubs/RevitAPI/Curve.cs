@@ -6,8 +6,6 @@ namespace Autodesk.Revit.DB
         protected XYZ StartPoint;
         protected XYZ EndPoint;
 
-        public double Length => StartPoint.DistanceTo(EndPoint);
-
         /// <summary> 0 gives the start point, 1 the end point. </summary>
         public XYZ GetEndPoint(int index)
         {

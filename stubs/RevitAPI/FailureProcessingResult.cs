@@ -4,8 +4,6 @@ namespace Autodesk.Revit.DB
     public enum FailureProcessingResult
     {
         Continue = 0,
-        ProceedWithCommit = 1,
-        WaitForUserInput = 2,
-        ProceedWithRollBack = 3
+        WaitForUserInput = 2
     }
 }

@@ -3,13 +3,8 @@ namespace Autodesk.Revit.DB
 {
     public enum FailureResolutionType
     {
-        Invalid = -1,
         Default = 0,
-        MoveElements,
-        DeleteElements,
-        FixElements,
-        SkipElements,
-        SetValue,
-        Others
+        DeleteElements = 2,
+        SkipElements = 4
     }
 }

@@ -16,8 +16,6 @@ namespace Autodesk.Revit.DB
             return new Line(endpoint1, endpoint2);
         }
 
-        public XYZ Origin => StartPoint;
-
         public XYZ Direction => EndPoint.Subtract(StartPoint).Normalize();
     }
 }

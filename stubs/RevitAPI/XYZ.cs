@@ -10,7 +10,6 @@ namespace Autodesk.Revit.DB
         public static XYZ BasisY => new XYZ(0, 1, 0);
         public static XYZ BasisZ => new XYZ(0, 0, 1);
 
-        public XYZ() { }
         public XYZ(double x, double y, double z) { X = x; Y = y; Z = z; }
 
         public double X { get; }
@@ -28,8 +27,7 @@ namespace Autodesk.Revit.DB
         public XYZ CrossProduct(XYZ source) =>
             new XYZ(Y * source.Z - Z * source.Y, Z * source.X - X * source.Z, X * source.Y - Y * source.X);
         public double DistanceTo(XYZ source) => Subtract(source).GetLength();
-        public bool IsAlmostEqualTo(XYZ source) => IsAlmostEqualTo(source, 1e-9);
-        public bool IsAlmostEqualTo(XYZ source, double tolerance) => DistanceTo(source) <= tolerance;
+        public bool IsAlmostEqualTo(XYZ source) => DistanceTo(source) <= 1e-9;
 
         public static XYZ operator +(XYZ a, XYZ b) => a.Add(b);
         public static XYZ operator -(XYZ a, XYZ b) => a.Subtract(b);

@@ -5,8 +5,6 @@ namespace Autodesk.Revit.DB.ExtensibleStorage
 {
     public enum ContainerType
     {
-        Simple = 0,
-        Array = 1,
         Map = 2
     }
 

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace Autodesk.Revit.UI
 {
-    public enum TaskDialogResult { None = 0, Ok = 1, Cancel = 2, Close = 8 }
+    public enum TaskDialogResult { Close = 8 }
 
     public class TaskDialog
     {

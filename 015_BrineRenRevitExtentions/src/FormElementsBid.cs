@@ -3,6 +3,7 @@ using System.Resources;
 using System.Windows.Forms;
 using Autodesk.Revit.DB;
 using BrineRen.Revit.Extentions; 
+using BrineRen.Common; 
 
 using Autodesk.Revit.DB;
 using BrineRen.Revit.Extentions;

@@ -51,7 +51,7 @@ namespace BrineRen.Example
             Console.WriteLine("Exterior material: " + WallMaterials.GetWallExteriorMaterial(ref wall, ref id) + " (id " + id + ")");
             Console.WriteLine("Interior material: " + WallMaterials.GetWallInteriorMaterial(ref wall, ref id) + " (id " + id + ")");
 
-            var parameterCheck = new FrameHostCncConfigParameterManager(new DocumentContainer { UiDoc = new UIDocument(doc) }, HostType.Wall);
+            var parameterCheck = new FrameHostCncConfigParameterManager(new DocumentContainer(new UIApplication { ActiveUIDocument = new UIDocument(doc) }, false, false), HostType.Wall);
             Console.WriteLine("CNC configuration parameter on some wall types: " + parameterCheck.CheckIfCncConfigParameterIsAvailable());
             Console.WriteLine("CNC configuration parameter set on all wall types: " + parameterCheck.CheckIfCncConfigParameterIsInAllElements());
 

@@ -8,10 +8,6 @@ namespace BrineRen.ElementExtentions
     /// </summary>
     public class DocumentContainer
     {
-        public DocumentContainer()
-        {
-        }
-
         /// <summary>
         /// Holds the document active in the session. Nothing in these libraries reads the two
         /// flags the caller passes, so they change nothing here.
@@ -21,7 +17,7 @@ namespace BrineRen.ElementExtentions
             UiDoc = uiApp.ActiveUIDocument;
         }
 
-        public UIDocument UiDoc { get; set; }
+        public UIDocument UiDoc { get; }
 
         public Document Doc => UiDoc.Document;
     }

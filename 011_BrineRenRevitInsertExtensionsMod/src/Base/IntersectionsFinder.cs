@@ -16,13 +16,11 @@ namespace BrineRen.Revit.InsertExtensions.Model.Base
         private const double Tolerance = 1e-6;
 
         protected readonly ElementHost ElementHost;
-        protected readonly SDRule Rule;
         protected readonly IElementSearcher ElementSearcher;
 
         public IntersectionsFinder(ElementHost elementHost, SDRule rule, IElementSearcher elementSearcher)
         {
             ElementHost = elementHost;
-            Rule = rule;
             ElementSearcher = elementSearcher;
         }
 

@@ -50,7 +50,7 @@ namespace BrineRen.Tests.CncWood
         public void CncConfigParameter_OnSomeAllOrNoWallTypes()
         {
             var doc = new Document();
-            var docH = new DocumentContainer { UiDoc = new UIDocument(doc) };
+            var docH = new DocumentContainer(new UIApplication { ActiveUIDocument = new UIDocument(doc) }, false, false);
             var walls = new Category(BuiltInCategory.OST_Walls);
             var first = doc.AddElement(new WallType { Category = walls });
             var second = doc.AddElement(new WallType { Category = walls });
@@ -80,7 +80,7 @@ namespace BrineRen.Tests.CncWood
         [Fact]
         public void BrickPart_TaggedWithFrameLayerAndBrickElseNull()
         {
-            var provider = new BrickAsPartProvider(new DocumentContainer(), new BtlxCutsManager(), new PartProviderHelper());
+            var provider = new BrickAsPartProvider(new DocumentContainer(new UIApplication(), false, false), new BtlxCutsManager(), new PartProviderHelper());
             var args = new BrickAsPartProviderArgs { Frame = new Host(), Layer = new Layer(), Brick = new Brick { ParsedBeam = new Beam() } };
 
             var part = provider.Provide(args);

@@ -145,7 +145,7 @@ namespace BrineRen.Tests.Elements
             var active = doc.AddElement(new View());
             var detail = doc.AddElement(new View());
             var style = doc.AddElement(new DimensionType());
-            var docH = new DocumentContainer { UiDoc = new UIDocument(doc) { ActiveView = active } };
+            var docH = new DocumentContainer(new UIApplication { ActiveUIDocument = new UIDocument(doc) { ActiveView = active } }, false, false);
             var rule = new ElementMeasureRule { DimensionType = style };
             var beam = Beam(doc, new XYZ(1, 0, 0), new XYZ(1, 4, 0));
 

@@ -28,14 +28,14 @@ namespace Ac.Revit.Framing4D.UI.ViewModels.FrameHostTypes
         /// </summary>
         public List<HostObjectAttrbutesAndLayerInfo> HostTypes { get; } = new List<HostObjectAttrbutesAndLayerInfo>();
 
-        public List<FrameConfigurationBase> SheathingConfigs { get; } = new List<FrameConfigurationBase>();
+        private readonly List<FrameConfigurationBase> _sheathingConfigs = new List<FrameConfigurationBase>();
 
-        public List<FrameConfigurationBase> PanelingConfigs { get; } = new List<FrameConfigurationBase>();
+        private readonly List<FrameConfigurationBase> _panelingConfigs = new List<FrameConfigurationBase>();
 
         /// <summary>
         /// The configurations a layer can be linked to: the sheathing ones, then the paneling ones.
         /// </summary>
-        public List<FrameConfigurationBase> Configurations => SheathingConfigs.Concat(PanelingConfigs).ToList();
+        public List<FrameConfigurationBase> Configurations => _sheathingConfigs.Concat(_panelingConfigs).ToList();
 
         /// <summary>
         /// The host types of the document that have layers, with their stored links (a layer
@@ -64,9 +64,9 @@ namespace Ac.Revit.Framing4D.UI.ViewModels.FrameHostTypes
             }
 
             config._otherHostTypes = stored.Where(x => config.HostTypes.All(h => h.UniqueId != x.UniqueId)).ToList();
-            config.SheathingConfigs.AddRange(PartOrSheathingConfigurationVmRepository<SheathingConfigurationVM>.GetRepository().GetConfigBaseInfo()
+            config._sheathingConfigs.AddRange(PartOrSheathingConfigurationVmRepository<SheathingConfigurationVM>.GetRepository().GetConfigBaseInfo()
                 .Select(x => new FrameConfigurationBase(x.ConfigurationName, x.GUID, ConfigurationType.NONE, 0)));
-            config.PanelingConfigs.AddRange(PartOrSheathingConfigurationVmRepository<PartConfigurationVM>.GetRepository().GetConfigBaseInfo()
+            config._panelingConfigs.AddRange(PartOrSheathingConfigurationVmRepository<PartConfigurationVM>.GetRepository().GetConfigBaseInfo()
                 .Select(x => new FrameConfigurationBase(x.ConfigurationName, x.GUID, ConfigurationType.NONE, 0)));
             return config;
         }
@@ -82,22 +82,22 @@ namespace Ac.Revit.Framing4D.UI.ViewModels.FrameHostTypes
 
         public void AddNewSheathingConfig(FrameConfigurationBase configuration)
         {
-            SheathingConfigs.Add(configuration);
+            _sheathingConfigs.Add(configuration);
         }
 
         public void AddNewPanelingConfig(FrameConfigurationBase configuration)
         {
-            PanelingConfigs.Add(configuration);
+            _panelingConfigs.Add(configuration);
         }
 
         public void RenameSheathingConfig(string guid, string name)
         {
-            Rename(SheathingConfigs, guid, name);
+            Rename(_sheathingConfigs, guid, name);
         }
 
         public void RenamePanelingConfig(string guid, string name)
         {
-            Rename(PanelingConfigs, guid, name);
+            Rename(_panelingConfigs, guid, name);
         }
 
         /// <summary>
@@ -105,12 +105,12 @@ namespace Ac.Revit.Framing4D.UI.ViewModels.FrameHostTypes
         /// </summary>
         public void DeleteSheathingConfig(string guid)
         {
-            Delete(SheathingConfigs, guid);
+            Delete(_sheathingConfigs, guid);
         }
 
         public void DeletePanelingConfig(string guid)
         {
-            Delete(PanelingConfigs, guid);
+            Delete(_panelingConfigs, guid);
         }
 
         private void Rename(List<FrameConfigurationBase> configurations, string guid, string name)

@@ -13,6 +13,21 @@ namespace BrineRen.CncWood.ExporterConfiguration
         /// </summary>
         public string SplitBundlesByParameterGuid { get; set; }
 
-        public ComboBoxViewModel<IParamInfo> SplitBundlesByParameterVM { get; set; }
+        private ComboBoxViewModel<IParamInfo> _splitBundlesByParameterVM;
+
+        /// <summary>
+        /// The bundle split parameter's combo; SplitBundlesByParameterGuid follows its selection.
+        /// </summary>
+        public ComboBoxViewModel<IParamInfo> SplitBundlesByParameterVM
+        {
+            get { return _splitBundlesByParameterVM; }
+            set
+            {
+                _splitBundlesByParameterVM = value;
+                if (value == null) return;
+                SplitBundlesByParameterGuid = value.SelectedItem?.Value.Uid;
+                value.PropertyChanged += (sender, e) => SplitBundlesByParameterGuid = value.SelectedItem?.Value.Uid;
+            }
+        }
     }
 }

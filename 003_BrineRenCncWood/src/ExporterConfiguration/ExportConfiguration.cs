@@ -54,6 +54,10 @@ namespace BrineRen.CncWood.ExporterConfiguration
             {
                 _fileVersionVm = value;
                 OnPropertyChanged(nameof(FileVersionVm));
+                // The saved version follows the combo's selection, the one shown on opening included.
+                if (value == null) return;
+                ExportedCncFileVersion = value.SelectedItem?.Value;
+                value.PropertyChanged += (sender, e) => ExportedCncFileVersion = value.SelectedItem?.Value;
             }
         }
     }

@@ -30,6 +30,21 @@ namespace BrineRen.CncWood.ExporterConfiguration
         /// </summary>
         public string SplitByParameterGuid { get; set; }
 
-        public ComboBoxViewModel<IParamInfo> SplitByParameterVM { get; set; }
+        private ComboBoxViewModel<IParamInfo> _splitByParameterVM;
+
+        /// <summary>
+        /// The split parameter's combo; SplitByParameterGuid follows its selection.
+        /// </summary>
+        public ComboBoxViewModel<IParamInfo> SplitByParameterVM
+        {
+            get { return _splitByParameterVM; }
+            set
+            {
+                _splitByParameterVM = value;
+                if (value == null) return;
+                SplitByParameterGuid = value.SelectedItem?.Value.Uid;
+                value.PropertyChanged += (sender, e) => SplitByParameterGuid = value.SelectedItem?.Value.Uid;
+            }
+        }
     }
 }

@@ -74,7 +74,7 @@ namespace BrineRen.Tests.CncWood
         }
 
         [Fact]
-        public void AssemblyStation_SplitParameterSelectedByUidElseFirstElseNone()
+        public void AssemblyStation_SplitParameterSelectedByUidElseFirstElseNoneAndSavesTheChoice()
         {
             var sas = new ExportConfiguration();
             sas.AssemblyStationConfig.SplitBundlesByParameterGuid = "uid-Level";
@@ -86,6 +86,15 @@ namespace BrineRen.Tests.CncWood
             Assert.Equal(new[] { "ExportSettingsTab", "FileNamingTab" }, TabTags(vm.TreeNodes[1]));
             Assert.Equal("Level", sas.AssemblyStationConfig.SplitBundlesByParameterVM.SelectedItem.Value.NameSource);
             Assert.Equal("Mark", sas.FileNamingConfigByParams.SplitByParameterVM.SelectedItem.Value.NameSource);
+            Assert.Equal("uid-Mark", sas.FileNamingConfigByParams.SplitByParameterGuid);
+
+            // The saved Guids follow the parameter the user chooses.
+            var bundles = sas.AssemblyStationConfig.SplitBundlesByParameterVM;
+            bundles.SelectedItem = bundles.Items[0];
+            var files = sas.FileNamingConfigByParams.SplitByParameterVM;
+            files.SelectedItem = files.Items[1];
+            Assert.Equal("uid-Mark", sas.AssemblyStationConfig.SplitBundlesByParameterGuid);
+            Assert.Equal("uid-Level", sas.FileNamingConfigByParams.SplitByParameterGuid);
 
             var none = new ExportConfiguration();
             Open(CncType.AssemblyStation, none, new List<IParamInfo>());
@@ -94,19 +103,25 @@ namespace BrineRen.Tests.CncWood
         }
 
         [Fact]
-        public void Cdt4_FileVersionKeepsSavedSupportedVersionElseFirst()
+        public void Cdt4_FileVersionKeepsSavedSupportedVersionElseFirstAndSavesTheChoice()
         {
             var saved = new ExportConfiguration { ExportedCncFileVersion = new SemanticVersion(4, 1, 0) };
-            var vm = Open(CncType.Cdt4, saved);
+            var vm = Open(CncType.CDT4, saved);
 
             Assert.Equal(new[] { "CommonSettings", "ExportSettings", "AdvancedSetupConfiguration" }, NodeTags(vm));
             Assert.Equal(new[] { "ExportSettingsTab" }, TabTags(vm.TreeNodes[1]));
             Assert.Equal(new[] { "4.0", "4.1" }, saved.FileVersionVm.Items.Select(i => i.DisplayName).ToArray());
             Assert.Equal(new SemanticVersion(4, 1, 0), saved.FileVersionVm.SelectedItem.Value);
+            string changed = null;
+            saved.PropertyChanged += (sender, e) => changed = e.PropertyName;
+            saved.FileVersionVm.SelectedItem = saved.FileVersionVm.Items[0];
+            Assert.Equal(new SemanticVersion(4, 0, 0), saved.ExportedCncFileVersion);
+            Assert.Equal(nameof(ExportConfiguration.ExportedCncFileVersion), changed);
 
             var unsupported = new ExportConfiguration { ExportedCncFileVersion = new SemanticVersion(5, 0, 0) };
             Open(CncType.Cdt4, unsupported);
             Assert.Equal(new SemanticVersion(4, 0, 0), unsupported.FileVersionVm.SelectedItem.Value);
+            Assert.Equal(new SemanticVersion(4, 0, 0), unsupported.ExportedCncFileVersion);
         }
 
         [Fact]

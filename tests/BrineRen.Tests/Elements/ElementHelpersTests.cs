@@ -112,7 +112,7 @@ namespace BrineRen.Tests.Elements
         }
 
         [Fact]
-        public void TrussMember_CopiesCncElementAndTypesItsParent()
+        public void TrussMember_CopiesCncElementOrTrussMemberAndTypesItsParent()
         {
             var doc = new Document();
             var truss = doc.AddElement(new Truss());
@@ -132,6 +132,14 @@ namespace BrineRen.Tests.Elements
             Assert.Same(curve, member.CurveOfInstance);
             Assert.Equal(CncCommand.Notch, member.CncCommandForCode);
             Assert.Null(new TrussMember(new CNCElement { ParentElement = instance }).Parent);
+
+            var copy = new TrussMember(member);
+            Assert.Same(truss, copy.Parent);
+            Assert.Same(instance, copy.InstanceElement);
+            Assert.Equal(CNCElementType.web, copy.MemberType);
+            Assert.Same(curve, copy.CurveOfInstance);
+            Assert.Same(element.PointOfInstance, copy.PointOfInstance);
+            Assert.Equal(CncCommand.Notch, copy.CncCommandForCode);
 
             var otherTruss = new Truss();
             member.Parent = otherTruss;

@@ -36,7 +36,7 @@ public enum CncType {
     HowickMetroll = 3,
     HowickMetrollLog = 4,
     /// <summary>
-    /// None is 5 and is not the highest value, so a new type takes the next number after 34.
+    /// None is 5 and is not the highest value, so a new type takes the next number after 33.
     /// </summary>
     None = 5,
     PinacleX5 = 6,
@@ -67,5 +67,5 @@ public enum CncType {
     CutSaw = 31,
     CutSawExtended = 32,
     Saw = 33,
-    Cdt4 = 34
+    Cdt4 = CDT4
 }

@@ -10,12 +10,12 @@ namespace BrineRen.ElementExtentions.StorageClasses.CNC
 	/// </summary>
 	public class CNCElement
 	{
-		public Element ParentElement { get; set; }
-		public FamilyInstance InstanceElement { get; set; }
-		public CNCElementType MemberType { get; set; }
-		public Curve CurveOfInstance { get; set; }
-		public XYZ PointOfInstance { get; set; }
-		public CncCommand CncCommandForCode { get; set; }
+		public Element ParentElement;
+		public FamilyInstance InstanceElement;
+		public CNCElementType MemberType;
+		public Curve CurveOfInstance;
+		public XYZ PointOfInstance;
+		public CncCommand CncCommandForCode;
 
 		public Element Parent => ParentElement;
 	}

@@ -30,6 +30,7 @@ namespace BrineRen.CommonControls.UI.TreeConfiguration
         public void BindCurrentConfig(TreeWindowVM configVm)
         {
             DataContext = configVm;
+            Refresh();
             SetActiveTabWithFirstVisibleNode();
         }
 

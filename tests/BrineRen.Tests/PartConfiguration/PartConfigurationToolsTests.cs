@@ -1,10 +1,13 @@
 using System;
+using System.Collections;
 using System.IO;
 using System.Linq;
+using System.Resources;
 using System.Threading;
 using BrineRen.CommonControls.UI.TreeConfiguration;
 using BrineRen.CommonControls.UI.TreeConfiguration.Classes;
 using BrineRen.Repository.Repositories.Implementations;
+using BrineRen.Revit.FramingExtensions4D;
 using BrineRen.Revit.FramingExtensions4D.Classes.CNC.ExportConfig;
 using BrineRen.Revit.FramingExtensions4D.Classes.Roof.HipValley;
 using BrineRen.Revit.FramingExtensions4D.Forms.PartConfiguration.Controllers;
@@ -23,6 +26,30 @@ namespace BrineRen.Tests.PartConfiguration
         private const string Cnc = @"pack://application:,,,/BrineRen.Revit.FramingExtensions4D;component\Forms\PartConfiguration\Resources\Images\Tabs\CNC\";
 
         private static string NewFolder() => Path.Combine(Path.GetTempPath(), "BrineRenPartConf" + Guid.NewGuid().ToString("N"));
+
+        [Fact]
+        public void TemplateDictionaries_AreCompiledIntoTheAssemblyTheirUrisName()
+        {
+            var assembly = typeof(TreeConfigWindowHelper).Assembly;
+            Assert.Equal("BrineRen.Revit.FramingExtensions4D", assembly.GetName().Name);
+            string[] entries;
+            using (var reader = new ResourceReader(assembly.GetManifestResourceStream("BrineRen.Revit.FramingExtensions4D.g.resources")))
+            {
+                entries = reader.Cast<DictionaryEntry>().Select(e => (string)e.Key).ToArray();
+            }
+            // The ten dictionaries SetTemplateDictionaries loads, as component paths of its pack URIs.
+            foreach (string path in new[]
+            {
+                "Forms/Dictionaries/ComboBox", "Forms/Dictionaries/HeaderTemplates", "Forms/SmartAssemblies/Templates",
+                "Forms/SmartAssemblies/ConfigTemplates", "Forms/PartConfiguration/View/TabTemplates",
+                "Classes/Joins/CustomFramingJoins/ViewModel/CustomJoinVmTabTemplates", "Classes/Roof/HipValley/HipValleyConfigVmTabTemplates",
+                "Forms/FramingDimensioning/UI/Resources/TemplateResources/TabTemplates", "Classes/CNC/MarkingConfig/Templates",
+                "Classes/Mark/NumberingSetup/View/NumberingSetupTabTemplates"
+            })
+            {
+                Assert.Contains(path.ToLowerInvariant() + ".baml", entries);
+            }
+        }
 
         [Fact]
         public void GenericRepository_SavesLoadsRenamesDuplicatesAndDeletes()

@@ -28,7 +28,14 @@ namespace BrineRen.Revit.FramingExtensions4D.Forms.HostLink
 
         private void OnConfigurationLinked(object sender, SelectionChangedEventArgs e)
         {
+            // The combo's change is not a row selection: keep it from bubbling to OnLayerRowSelected.
+            e.Handled = true;
             var comboBox = (ComboBox)sender;
+            // Only a change the user makes links a configuration, not the selection the binding sets.
+            if (!comboBox.IsDropDownOpen && !comboBox.IsKeyboardFocusWithin)
+            {
+                return;
+            }
             if (comboBox.DataContext is FrameLayerLinkInfo layer && comboBox.SelectedItem is FrameConfigurationBase configuration)
             {
                 layer.ConfigurationName = configuration.Name;

@@ -126,20 +126,17 @@ namespace BrineRen.Tests.Elements
 
             var member = new TrussMember(element);
 
-            Assert.Same(truss, member.Parent);
-            Assert.Same(instance, member.InstanceElement);
-            Assert.Equal(CNCElementType.web, member.MemberType);
-            Assert.Same(curve, member.CurveOfInstance);
-            Assert.Equal(CncCommand.Notch, member.CncCommandForCode);
+            // Copied from the CNC element, and from a truss member in turn.
+            foreach (var copy in new[] { member, new TrussMember(member) })
+            {
+                Assert.Same(truss, copy.Parent);
+                Assert.Same(instance, copy.InstanceElement);
+                Assert.Equal(CNCElementType.web, copy.MemberType);
+                Assert.Same(curve, copy.CurveOfInstance);
+                Assert.Same(element.PointOfInstance, copy.PointOfInstance);
+                Assert.Equal(CncCommand.Notch, copy.CncCommandForCode);
+            }
             Assert.Null(new TrussMember(new CNCElement { ParentElement = instance }).Parent);
-
-            var copy = new TrussMember(member);
-            Assert.Same(truss, copy.Parent);
-            Assert.Same(instance, copy.InstanceElement);
-            Assert.Equal(CNCElementType.web, copy.MemberType);
-            Assert.Same(curve, copy.CurveOfInstance);
-            Assert.Same(element.PointOfInstance, copy.PointOfInstance);
-            Assert.Equal(CncCommand.Notch, copy.CncCommandForCode);
 
             var otherTruss = new Truss();
             member.Parent = otherTruss;

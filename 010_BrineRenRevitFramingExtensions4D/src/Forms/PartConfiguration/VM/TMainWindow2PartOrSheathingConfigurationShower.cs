@@ -306,9 +306,11 @@ namespace BrineRen.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
                 return false;
             }
 
-            // Unlike the other modes, the result is not checked for null, so this goes on even if
-            // a window is already open.
             var shower = InitializeConfigurationWindow<T>(uiApp, repository, true);
+            if (shower == null)
+            {
+                return null;
+            }
 
             {
                 var effectiveVm = shower.ConfigManager.GetCurentConfigVM().EffectiveConfigurationVm as SheathingConfigurationVM;

@@ -157,7 +157,12 @@ namespace BrineRen.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.Views
                 var button = sender as Button;
                 (button.Content as XamlImage).SetResourceReference(TemplateProperty,
                                                                    "Icon_ArrowsRight");
-                // The title is hidden while collapsed and restored from the constructor argument.
+                // The title is hidden while collapsed and restored from the constructor argument,
+                // or, without one, from the title the window had when first collapsed.
+                if (_title == null)
+                {
+                    _title = Title;
+                }
                 Title = "";
             }
         }

@@ -74,12 +74,25 @@ namespace Ac.Revit.Framing4D.UI.ViewModels
             // Host types without a preview leave PreviewImage null.
             if (preview != null)
             {
-                PreviewImage = System.Windows.Interop.Imaging.CreateBitmapSourceFromHBitmap(
-                    preview.GetHbitmap(),
-                    System.IntPtr.Zero,
-                    System.Windows.Int32Rect.Empty,
-                    BitmapSizeOptions.FromWidthAndHeight(32, 32));
+                // The GDI bitmap and the preview are released once the BitmapSource holds a copy.
+                var hBitmap = preview.GetHbitmap();
+                try
+                {
+                    PreviewImage = System.Windows.Interop.Imaging.CreateBitmapSourceFromHBitmap(
+                        hBitmap,
+                        System.IntPtr.Zero,
+                        System.Windows.Int32Rect.Empty,
+                        BitmapSizeOptions.FromWidthAndHeight(32, 32));
+                }
+                finally
+                {
+                    DeleteObject(hBitmap);
+                    preview.Dispose();
+                }
             }
         }
+
+        [System.Runtime.InteropServices.DllImport("gdi32.dll")]
+        private static extern bool DeleteObject(System.IntPtr hObject);
     }
 }

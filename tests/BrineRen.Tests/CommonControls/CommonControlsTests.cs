@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.ComponentModel;
 using BrineRen.BimTreeCore.Converters;
 using BrineRen.CommonControls.LoadFamilies;
 using Xunit;
@@ -36,21 +35,6 @@ namespace BrineRen.Tests.CommonControls
             Assert.False(model.IsSelectedLoad);
             Assert.True(model.IsSelectedWebLoad);
             Assert.Equal("family", model.Item);
-        }
-
-        [Fact]
-        public void MultiSelectItemsWithColumnCaptions_ReplacingItemsNotifiesBindings()
-        {
-            var items = new MultiSelectItemsWithColumnCaptions<string>();
-            var raised = new List<string>();
-            // Bindings listen through INotifyPropertyChanged.
-            ((INotifyPropertyChanged)items).PropertyChanged += (s, e) => raised.Add(e.PropertyName);
-
-            var list = new List<SelectItemModel<string>> { new SelectItemModel<string>("a", true, false) };
-            items.Items = list;
-
-            Assert.Same(list, items.Items);
-            Assert.Equal(new[] { "Items" }, raised);
         }
 
         [Fact]

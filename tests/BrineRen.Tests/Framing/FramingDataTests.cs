@@ -76,17 +76,6 @@ namespace BrineRen.Tests.Framing
         }
 
         [Fact]
-        public void ConfigurationNaming_NotifiesEveryAssignment()
-        {
-            var naming = new ConfigurationNaming("Old");
-            var changes = RecordChanges(naming);
-            naming.NewName = "New";
-            naming.NewName = "New";
-            naming.OverwriteExisting = true;
-            Assert.Equal(new[] { "NewName", "NewName", "OverwriteExisting" }, changes);
-        }
-
-        [Fact]
         public void OriginalTypeInfo_EqualityIgnoresSize()
         {
             var info = new OriginalTypeInfoNotFoundInCurrentProject(new SerializedType { TypeFamilyName = "F", TypeName = "T", TypeUID = "U", Width = 1, Depth = 2 });

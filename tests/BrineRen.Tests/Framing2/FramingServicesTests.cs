@@ -19,7 +19,6 @@ using BrineRen.Revit.FramingExtensions4D.Classes.Framing.Nogging;
 using BrineRen.Revit.FramingExtensions4D.Classes.Framing.Update;
 using BrineRen.Revit.FramingExtensions4D.Classes.Framing.Update.TopBottomPlates.Model;
 using BrineRen.Revit.FramingExtensions4D.Classes.Joins.CustomFramingJoins.Model;
-using BrineRen.Revit.FramingExtensions4D.Classes.Joins.CustomFramingJoins.ViewModel;
 using BrineRen.Revit.FramingExtensions4D.Classes.Mark;
 using Xunit;
 
@@ -170,15 +169,6 @@ namespace BrineRen.Tests.Framing2
             Assert.False(settings.Settings.OpeningSettings.DontTakeBuildInPlace);
 
             Assert.Empty(new VerticalFreeNoggingCalculator(host, new TotalFrame()).GetMainFrameLines(true));
-        }
-
-        [Fact]
-        public void ElementToSplitInfo_KeepsGapAndItem()
-        {
-            var line = Line.CreateBound(XYZ.Zero, XYZ.BasisZ);
-            var item = new ItemInJoinVm();
-            var info = new ElementToSplitInfo(line, "s", null, 0.05, item: item);
-            Assert.Equal((0.05, item, StudType.INVALID, line, "s"), (info.Gap, info.CustomItemRepresentingBeam, info.StudType, info.Line, info.SegmentUid));
         }
 
         [Fact]

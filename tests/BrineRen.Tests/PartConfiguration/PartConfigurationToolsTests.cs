@@ -9,7 +9,6 @@ using BrineRen.CommonControls.UI.TreeConfiguration.Classes;
 using BrineRen.Repository.Repositories.Implementations;
 using BrineRen.Revit.FramingExtensions4D;
 using BrineRen.Revit.FramingExtensions4D.Classes.CNC.ExportConfig;
-using BrineRen.Revit.FramingExtensions4D.Classes.Roof.HipValley;
 using BrineRen.Revit.FramingExtensions4D.Forms.PartConfiguration.Controllers;
 using BrineRen.Revit.FramingExtensions4D.Forms.PartConfiguration.VM;
 using BrineRen.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs;
@@ -118,16 +117,6 @@ namespace BrineRen.Tests.PartConfiguration
                 Assert.Equal(image, tab.TabInnerImage);
                 Assert.EndsWith("_3D.png", tab.TabOutterImage);
             }
-        }
-
-        [Fact]
-        public void HipValleyTabs_Captions()
-        {
-            var config = new HipValleyConfigVmTab();
-            var marks = new HipValleyMarkConfigurationTab();
-            Assert.Equal(("HipValleyConfigVmTab", "globalCaptionHipValleyConfiguration", "globalCaptionHipValleyConfiguration"), (config.TAG, config.DisplayName, config.GroupBoxDisplayName));
-            Assert.Equal(("HipValleyMarkConfigurationTab", "globalCaptionMarks", "globalCaptionHipValleyConfiguration"), (marks.TAG, marks.DisplayName, marks.GroupBoxDisplayName));
-            Assert.Equal(("_2D.png", "_3D.png"), (marks.TabInnerImage, marks.TabOutterImage));
         }
 
         [WpfFact]

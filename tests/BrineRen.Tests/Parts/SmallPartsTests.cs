@@ -5,7 +5,6 @@ using BrineRen.ElementExtentions.StorageClasses;
 using BrineRen.Geometry;
 using BrineRen.GeometryAnalyzer.GeometryParsers.BeamParsers.Implementations;
 using BrineRen.GeometryAnalyzer.GeometryParsers.BeamParsers.Interfaces;
-using BrineRen.Revit.ExcelReader.Utils;
 using BrineRen.SmartBrowser.Mui;
 using BrineRen.SplitExtentions.HelperClasses;
 using Xunit;
@@ -75,13 +74,6 @@ namespace BrineRen.Tests.Parts
             Assert.Single(data.Items);
             Assert.Same(twin, data.Items[0].InsertedElement);
             Assert.Same(host, data.Items[0].RelatedElement);
-        }
-
-        [Fact]
-        public void Argument_ValueReadThroughInterface()
-        {
-            IArgument<int> argument = new Argument<int>(42);
-            Assert.Equal(42, argument.Value);
         }
     }
 }

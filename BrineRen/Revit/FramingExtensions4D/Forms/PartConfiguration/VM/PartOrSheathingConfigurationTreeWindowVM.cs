@@ -37,11 +37,11 @@ namespace BrineRen.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
             // This is assigned before InitTabs runs, because InitTabs and SettingsChanged both
             // read EffectiveConfigurationVm.
             this.EffectiveConfigurationVm = effectiveConfigurationVm;
-            if (EffectiveConfigurationVm is System.ComponentModel.INotifyPropertyChanged vmINotyChanged)
+            if (EffectiveConfigurationVm is System.ComponentModel.INotifyPropertyChanged notifyingConfiguration)
             {
                 // Subscribing before InitTabs means any PropertyChanged raised while tabs are
                 // being built already triggers the tab image refresh.
-                vmINotyChanged.PropertyChanged += SettingsChanged;
+                notifyingConfiguration.PropertyChanged += SettingsChanged;
             }
 
             InitTabs();
@@ -144,28 +144,28 @@ namespace BrineRen.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
             //step 1 init display attributes before any relevant values are retrieved
             partConfigurationVm.InitDisplayAttributes();
 
-            GenericMouseMoveChangeImageTabProviderBase tab1 = new GenericMouseMoveChangeImageTabProviderBase("SheathingDimensionsTree_Tab1",
+            GenericMouseMoveChangeImageTabProviderBase dimensionsTab = new GenericMouseMoveChangeImageTabProviderBase("SheathingDimensionsTree_Tab1",
                 Localization.GetString("globalCaptionPartDimensions"),
                 @"pack://application:,,,/BrineRen.Revit.FramingExtensions4D;component\Forms\PartConfiguration\Resources\NonSheathingParts\Images\Tabs\SheatingDimensions\", "SheathingDimensionsTree_Tab1");
-            tab1.Data = partConfigurationVm.SheatingDimensionSettings;
-            var sheathingDimensionsUiPropNamePrefix = "";
+            dimensionsTab.Data = partConfigurationVm.SheatingDimensionSettings;
+            var hostImageNamePrefix = "";
             // The host prefix is prepended only to wood image names; the steel names carry no
             // prefix. For example, a roof host without the steel tool resolves the layout node
             // image to the ImagesFloorWood\Tree folder plus "roof paneling layout.png". A wall
             // host leaves the prefix empty, giving "paneling layout.png" under Images\Tree.
-            if (GLOBAL_STATE.FRAME_HOST_TYPE == Classes.DataClasses.FrameHostType.FloorFrame) { sheathingDimensionsUiPropNamePrefix = "floor "; }
-            if (GLOBAL_STATE.FRAME_HOST_TYPE == Classes.DataClasses.FrameHostType.RoofFrame) { sheathingDimensionsUiPropNamePrefix = "roof "; }
+            if (GLOBAL_STATE.FRAME_HOST_TYPE == Classes.DataClasses.FrameHostType.FloorFrame) { hostImageNamePrefix = "floor "; }
+            if (GLOBAL_STATE.FRAME_HOST_TYPE == Classes.DataClasses.FrameHostType.RoofFrame) { hostImageNamePrefix = "roof "; }
 
 
-            var dimensionsTabsRoofGable = new ObservableCollectionEx<ITreeViewTabProvider>() { tab1 };
+            var dimensionsTabs = new ObservableCollectionEx<ITreeViewTabProvider>() { dimensionsTab };
 
             // The node and its only tab share the same SheatingDimensionSettings instance, so
             // edits in the tab show up in the node's data.
             var sheathingDimensions = new TreeViewNodeProvider(Localization.GetString("globalCaptionPartDimensions"),
-                dimensionsTabsRoofGable, "SheatingDimensions")
+                dimensionsTabs, "SheatingDimensions")
 
             {
-                ImageResourceName = $"{TreeImagesBasePathPartConf}{(GLOBAL_STATE.IsSteelTool() ? "SheathingDimensionsTree.png" : sheathingDimensionsUiPropNamePrefix + "paneling dimensions.png")}",
+                ImageResourceName = $"{TreeImagesBasePathPartConf}{(GLOBAL_STATE.IsSteelTool() ? "SheathingDimensionsTree.png" : hostImageNamePrefix + "paneling dimensions.png")}",
                 Data = partConfigurationVm.SheatingDimensionSettings
                 
             };
@@ -188,13 +188,13 @@ namespace BrineRen.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
             splitSettingsTabProvider.Data = partConfigurationVm.SplitSettings;
 
             // The layout node holds two tabs: the layout tab and the split settings tab.
-            var dimensionsTabsRoof = new ObservableCollectionEx<ITreeViewTabProvider>() { layoutTab1, splitSettingsTabProvider };
+            var layoutTabs = new ObservableCollectionEx<ITreeViewTabProvider>() { layoutTab1, splitSettingsTabProvider };
 
             var layoutNode = new TreeViewNodeProvider(Localization.GetString("globalCaptionPartLayout"),
-                dimensionsTabsRoof, "SheathingLayout")
+                layoutTabs, "SheathingLayout")
 
             {
-                ImageResourceName = $"{TreeImagesBasePathPartConf}{(GLOBAL_STATE.IsSteelTool() ? "SheathingLayoutTree.png" : sheathingDimensionsUiPropNamePrefix + "paneling layout.png")}",
+                ImageResourceName = $"{TreeImagesBasePathPartConf}{(GLOBAL_STATE.IsSteelTool() ? "SheathingLayoutTree.png" : hostImageNamePrefix + "paneling layout.png")}",
                 Data = partConfigurationVm.SheatingLayoutSettings
             };
             TreeNodes.Add(layoutNode);
@@ -214,7 +214,7 @@ namespace BrineRen.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
                 divisionProfileTabs, "DivisionProfile")
 
             {
-                ImageResourceName = $"{TreeImagesBasePathPartConf}{(GLOBAL_STATE.IsSteelTool() ? "SheathingLayoutTree.png" : sheathingDimensionsUiPropNamePrefix + "paneling division profile.png")}",
+                ImageResourceName = $"{TreeImagesBasePathPartConf}{(GLOBAL_STATE.IsSteelTool() ? "SheathingLayoutTree.png" : hostImageNamePrefix + "paneling division profile.png")}",
                 Data = partConfigurationVm.SheatingLayoutSettings
             };
             TreeNodes.Add(divisionProfileNode);
@@ -227,13 +227,13 @@ namespace BrineRen.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
                 Data = partConfigurationVm.SheatingMarkSettings
             };
 
-            var markTabsRoof = new ObservableCollectionEx<ITreeViewTabProvider>() { markTab1 };
+            var markTabs = new ObservableCollectionEx<ITreeViewTabProvider>() { markTab1 };
 
             var markNode = new TreeViewNodeProvider(Localization.GetString("globalCaptionSheathingMark"),
-                markTabsRoof, "SheathingMark")
+                markTabs, "SheathingMark")
 
             {
-                ImageResourceName = $"{TreeImagesBasePathPartConf}{(GLOBAL_STATE.IsSteelTool() ? "SheathingLayoutTree.png" : sheathingDimensionsUiPropNamePrefix + "paneling mark settings.png")}",
+                ImageResourceName = $"{TreeImagesBasePathPartConf}{(GLOBAL_STATE.IsSteelTool() ? "SheathingLayoutTree.png" : hostImageNamePrefix + "paneling mark settings.png")}",
                 Data = partConfigurationVm.SheatingMarkSettings
             };
 
@@ -252,7 +252,7 @@ namespace BrineRen.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
                 openingsTabs, "Opening")
 
             {
-                ImageResourceName = $"{TreeImagesBasePathPartConf}{(GLOBAL_STATE.IsSteelTool() ? "OpeningTree.png" : sheathingDimensionsUiPropNamePrefix + "paneling opening.png")}",
+                ImageResourceName = $"{TreeImagesBasePathPartConf}{(GLOBAL_STATE.IsSteelTool() ? "OpeningTree.png" : hostImageNamePrefix + "paneling opening.png")}",
                 Data = partConfigurationVm.OpeningsSettings
             };
 
@@ -280,7 +280,7 @@ namespace BrineRen.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
                 lConnectionTabs, "LOutterCornerInner")
             {
 
-                ImageResourceName = $"{TreeImagesBasePathPartConf}{(GLOBAL_STATE.IsSteelTool() ? "LConnectionTree.png" : sheathingDimensionsUiPropNamePrefix + "paneling L connection.png")}",
+                ImageResourceName = $"{TreeImagesBasePathPartConf}{(GLOBAL_STATE.IsSteelTool() ? "LConnectionTree.png" : hostImageNamePrefix + "paneling L connection.png")}",
                 Data = partConfigurationVm.LConnectionSettings,
                 IsVisible = isVisibleTreeOrTab
             };
@@ -306,7 +306,7 @@ namespace BrineRen.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
             var vConnectionNode = new TreeViewNodeProvider(Localization.GetString("globalCaptionVConnectionTree"),
                 vConnectionTabs, "LOutterCornerInner")
             {
-                ImageResourceName = $"{TreeImagesBasePathPartConf}{(GLOBAL_STATE.IsSteelTool() ? "VConnectionTree.png" : sheathingDimensionsUiPropNamePrefix + "paneling V connection.png")}",
+                ImageResourceName = $"{TreeImagesBasePathPartConf}{(GLOBAL_STATE.IsSteelTool() ? "VConnectionTree.png" : hostImageNamePrefix + "paneling V connection.png")}",
                 Data = partConfigurationVm.VConnectionSettings,
                 IsVisible = isVisibleTreeOrTab
             };
@@ -315,7 +315,7 @@ namespace BrineRen.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
 
             // Among the end connection tabs, only this one starts hidden on a floor or roof host
             // without OPEN_ALL_TREE.
-            var freeEndConnectionTab = new GenericMouseMoveChangeImageTabProviderBase("PartConnectionSettingsTabSingleLayer", Localization.GetString("globalCaptionStartEndConnection"),
+            var startEndConnectionTab = new GenericMouseMoveChangeImageTabProviderBase("PartConnectionSettingsTabSingleLayer", Localization.GetString("globalCaptionStartEndConnection"),
                 @"pack://application:,,,/BrineRen.Revit.FramingExtensions4D;component\Forms\PartConfiguration\Resources\NonSheathingParts\Images\Tabs\EndConnection\Start-End-Connection-Inner\", "EndConnectionTree_Tab1")
             {
                 Data = partConfigurationVm.FreeEndConnectionSettings.StartEndConnectionSheatingSettings,
@@ -336,13 +336,13 @@ namespace BrineRen.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
                 Data = partConfigurationVm.FreeEndConnectionSettings.FreeEndEndConnectionSheatingSettings
             };
 
-            var freeEndConnectionTabs = new ObservableCollectionEx<ITreeViewTabProvider>() { freeEndConnectionTab, totallyFreeStartEndTab, totallyFreeEndEndTab };
+            var freeEndConnectionTabs = new ObservableCollectionEx<ITreeViewTabProvider>() { startEndConnectionTab, totallyFreeStartEndTab, totallyFreeEndEndTab };
 
             var freeConnectionNode = new TreeViewNodeProvider(Localization.GetString("globalCaptionFreeEndConnection"),
                 freeEndConnectionTabs, "FConnection")
 
             {
-                ImageResourceName = $"{TreeImagesBasePathPartConf}{(GLOBAL_STATE.IsSteelTool() ? "EndConnectionTree.png" : sheathingDimensionsUiPropNamePrefix + "paneling end connection.png")}",
+                ImageResourceName = $"{TreeImagesBasePathPartConf}{(GLOBAL_STATE.IsSteelTool() ? "EndConnectionTree.png" : hostImageNamePrefix + "paneling end connection.png")}",
                 Data = partConfigurationVm.FreeEndConnectionSettings
             };
 
@@ -361,7 +361,7 @@ namespace BrineRen.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
                 tConnectionTabs, "TConnection")
 
             {
-                ImageResourceName = $"{TreeImagesBasePathPartConf}{(GLOBAL_STATE.IsSteelTool() ? "TConnectionTree.png" : sheathingDimensionsUiPropNamePrefix + "paneling T connection.png")}",
+                ImageResourceName = $"{TreeImagesBasePathPartConf}{(GLOBAL_STATE.IsSteelTool() ? "TConnectionTree.png" : hostImageNamePrefix + "paneling T connection.png")}",
                 Data = partConfigurationVm.TConnectionSettings,
                 IsVisible = isVisibleTreeOrTab
             };
@@ -381,7 +381,7 @@ namespace BrineRen.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
             var cncNailingNode = new TreeViewNodeProvider(Localization.GetString("globalCaptionPartCncNailing"), cncNailingTabs, "SheathingCncNailing")
             {
 
-                ImageResourceName = $"{TreeImagesBasePathPartConf}{(GLOBAL_STATE.IsSteelTool() ? "SheathingLayoutTree.png" : sheathingDimensionsUiPropNamePrefix + "paneling layout.png")}",
+                ImageResourceName = $"{TreeImagesBasePathPartConf}{(GLOBAL_STATE.IsSteelTool() ? "SheathingLayoutTree.png" : hostImageNamePrefix + "paneling layout.png")}",
                 Data = partConfigurationVm.SheatingLayoutSettings,
                 IsVisible = GLOBAL_SETTINGS.OPEN_ALL_TREE
             };
@@ -417,7 +417,7 @@ namespace BrineRen.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
                 freeConnectionNode.IsVisible = visibleTree.IsEndConnectionVisible;
                 // Only the start/end tab is gated by isVisibleTreeOrTab. The two free-end tabs
                 // under the same node follow their preferences alone.
-                freeEndConnectionTab.IsVisible = isVisibleTreeOrTab && visibleTree.IsStartEndConnectionVisible;
+                startEndConnectionTab.IsVisible = isVisibleTreeOrTab && visibleTree.IsStartEndConnectionVisible;
                 totallyFreeStartEndTab.IsVisible = visibleTree.IsFreeStartConnectionVisible;
                 totallyFreeEndEndTab.IsVisible = visibleTree.IsFreeEndConnectionVisible;
             };
@@ -443,9 +443,9 @@ namespace BrineRen.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
 
             // The host prefix rule is the same as in the part path. Wood image names become, for
             // example, "floor sheathing layout.png" on a floor host.
-            var sheathingDimensionsUiPropNamePrefix = "";
-            if (GLOBAL_STATE.FRAME_HOST_TYPE == Classes.DataClasses.FrameHostType.FloorFrame) { sheathingDimensionsUiPropNamePrefix = "floor "; }
-            if (GLOBAL_STATE.FRAME_HOST_TYPE == Classes.DataClasses.FrameHostType.RoofFrame) { sheathingDimensionsUiPropNamePrefix = "roof "; }
+            var hostImageNamePrefix = "";
+            if (GLOBAL_STATE.FRAME_HOST_TYPE == Classes.DataClasses.FrameHostType.FloorFrame) { hostImageNamePrefix = "floor "; }
+            if (GLOBAL_STATE.FRAME_HOST_TYPE == Classes.DataClasses.FrameHostType.RoofFrame) { hostImageNamePrefix = "roof "; }
 
 
             var sheathingTabProvider = new SheatingDimensionsTabProvider()
@@ -460,7 +460,7 @@ namespace BrineRen.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
                 sheathingDimensionsTabs,
                 "SheatingDimensions")
             {
-                ImageResourceName = $"{TreeImagesBasePathSheathingConf}{(GLOBAL_STATE.IsSteelTool() ? "SheathingDimensionsTree.png" : sheathingDimensionsUiPropNamePrefix +"sheathing dimensions.png")}",
+                ImageResourceName = $"{TreeImagesBasePathSheathingConf}{(GLOBAL_STATE.IsSteelTool() ? "SheathingDimensionsTree.png" : hostImageNamePrefix +"sheathing dimensions.png")}",
                 Data = sheathingConfigVm.SheatingDimensionSettings
             };
 
@@ -493,7 +493,7 @@ namespace BrineRen.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
                 layoutTabsSheathing, "SheathingLayout")
 
             {
-                ImageResourceName = $"{TreeImagesBasePathSheathingConf}{(GLOBAL_STATE.IsSteelTool() ? "SheathingLayoutTree.png" : sheathingDimensionsUiPropNamePrefix + "sheathing layout.png")}",
+                ImageResourceName = $"{TreeImagesBasePathSheathingConf}{(GLOBAL_STATE.IsSteelTool() ? "SheathingLayoutTree.png" : hostImageNamePrefix + "sheathing layout.png")}",
                 Data = sheathingConfigVm.SheatingLayoutSettings
             };
             TreeNodes.Add(layoutNode);
@@ -504,7 +504,7 @@ namespace BrineRen.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
                 divisionProfileTabsSheathing, "DivisionProfile")
 
             {
-                ImageResourceName = $"{TreeImagesBasePathSheathingConf}{(GLOBAL_STATE.IsSteelTool() ? "SheathingLayoutTree.png" : sheathingDimensionsUiPropNamePrefix + "sheathing division profile.png")}",
+                ImageResourceName = $"{TreeImagesBasePathSheathingConf}{(GLOBAL_STATE.IsSteelTool() ? "SheathingLayoutTree.png" : hostImageNamePrefix + "sheathing division profile.png")}",
                 Data = sheathingConfigVm.SheatingLayoutSettings
             };
             TreeNodes.Add(divisionProfileNode);
@@ -526,7 +526,7 @@ namespace BrineRen.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
                 markTabsSheathing, "SheathingMark")
 
             {
-                ImageResourceName = $"{TreeImagesBasePathSheathingConf}{(GLOBAL_STATE.IsSteelTool() ? "SheathingLayoutTree.png" : sheathingDimensionsUiPropNamePrefix + "sheathing mark settings.png")}",
+                ImageResourceName = $"{TreeImagesBasePathSheathingConf}{(GLOBAL_STATE.IsSteelTool() ? "SheathingLayoutTree.png" : hostImageNamePrefix + "sheathing mark settings.png")}",
                 Data = sheathingConfigVm.SheatingMarkSettings
             };
 
@@ -548,7 +548,7 @@ namespace BrineRen.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
                 openingsTabsSheathing, "Opening")
             {
 
-                ImageResourceName = $"{TreeImagesBasePathSheathingConf}{(GLOBAL_STATE.IsSteelTool() ? "OpeningTree.png" : sheathingDimensionsUiPropNamePrefix + "sheathing opening.png")}",
+                ImageResourceName = $"{TreeImagesBasePathSheathingConf}{(GLOBAL_STATE.IsSteelTool() ? "OpeningTree.png" : hostImageNamePrefix + "sheathing opening.png")}",
                 Data = sheathingConfigVm.AdditionalOpeningOffsets
             };
 
@@ -577,7 +577,7 @@ namespace BrineRen.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
 
             // The T connection tab is created here but its node is added to the tree only after
             // the end connection node.
-            var tabConnectionTabProvider = new ConnectionTabProvider()
+            var tConnectionTab = new ConnectionTabProvider()
             {
                 Data = sheathingConfigVm.TConnectionSettings.Settings
             };
@@ -590,7 +590,7 @@ namespace BrineRen.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
                 lTabsSheathing, "LOutterCornerInner")
             {
 
-                ImageResourceName = $"{TreeImagesBasePathSheathingConf}{(GLOBAL_STATE.IsSteelTool() ? "LConnectionTree.png" : sheathingDimensionsUiPropNamePrefix + "sheathing L connection.png")}",
+                ImageResourceName = $"{TreeImagesBasePathSheathingConf}{(GLOBAL_STATE.IsSteelTool() ? "LConnectionTree.png" : hostImageNamePrefix + "sheathing L connection.png")}",
                 Data = sheathingConfigVm.LConnectionSettings,
                 IsVisible = isVisibleTreeOrTab
             };
@@ -632,7 +632,7 @@ namespace BrineRen.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
             var vConnectionNode = new TreeViewNodeProvider(Localization.GetString("globalCaptionVConnectionTree"),
                 vTabsSheathing, "LOutterCornerInner")
             {
-                ImageResourceName = $"{TreeImagesBasePathSheathingConf}{(GLOBAL_STATE.IsSteelTool() ? "VConnectionTree.png" : sheathingDimensionsUiPropNamePrefix + "sheathing V connection.png")}",
+                ImageResourceName = $"{TreeImagesBasePathSheathingConf}{(GLOBAL_STATE.IsSteelTool() ? "VConnectionTree.png" : hostImageNamePrefix + "sheathing V connection.png")}",
                 Data = sheathingConfigVm.VConnectionSettings,
                 IsVisible = isVisibleTreeOrTab
             };
@@ -672,20 +672,20 @@ namespace BrineRen.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
                 freeEndConnectionTabs, "FConnection")
 
             {
-                ImageResourceName = $"{TreeImagesBasePathSheathingConf}{(GLOBAL_STATE.IsSteelTool() ? "EndConnectionTree.png" : sheathingDimensionsUiPropNamePrefix + "sheathing end connection.png")}",
+                ImageResourceName = $"{TreeImagesBasePathSheathingConf}{(GLOBAL_STATE.IsSteelTool() ? "EndConnectionTree.png" : hostImageNamePrefix + "sheathing end connection.png")}",
                 Data = sheathingConfigVm.FreeEndConnectionSettings
             };
 
             TreeNodes.Add(freeConnectionNode);
 
             //T connections
-            var tabConnectionTabProviders = new ObservableCollectionEx<ITreeViewTabProvider>() { tabConnectionTabProvider };
+            var tConnectionTabs = new ObservableCollectionEx<ITreeViewTabProvider>() { tConnectionTab };
 
             var tConnectionNode = new TreeViewNodeProvider(Localization.GetString("globalCaptionTConnection"),
-                tabConnectionTabProviders, "TConnection")
+                tConnectionTabs, "TConnection")
             {
 
-                ImageResourceName = $"{TreeImagesBasePathSheathingConf}{(GLOBAL_STATE.IsSteelTool() ? "TConnectionTree.png" : sheathingDimensionsUiPropNamePrefix + "sheathing T connection.png")}",
+                ImageResourceName = $"{TreeImagesBasePathSheathingConf}{(GLOBAL_STATE.IsSteelTool() ? "TConnectionTree.png" : hostImageNamePrefix + "sheathing T connection.png")}",
                 Data = sheathingConfigVm.TConnectionSettings,
                 IsVisible = isVisibleTreeOrTab
             };
@@ -704,7 +704,7 @@ namespace BrineRen.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
             var cncNailingNode = new TreeViewNodeProvider(Localization.GetString("globalCaptionSheathingCncNailing"), cncNailingTabs, "SheathingCncNailing")
             {
 
-                ImageResourceName = $"{TreeImagesBasePathSheathingConf}{(GLOBAL_STATE.IsSteelTool() ? "SheathingLayoutTree.png" : sheathingDimensionsUiPropNamePrefix + "sheathing layout.png")}",
+                ImageResourceName = $"{TreeImagesBasePathSheathingConf}{(GLOBAL_STATE.IsSteelTool() ? "SheathingLayoutTree.png" : hostImageNamePrefix + "sheathing layout.png")}",
                 Data = sheathingConfigVm.SheatingLayoutSettings,
                 IsVisible = GLOBAL_SETTINGS.OPEN_ALL_TREE
             };
@@ -778,7 +778,7 @@ namespace BrineRen.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
                 // whole pass.
                 foreach (TreeViewNodeProvider tabContainer in TreeNodes)
                 {
-                    foreach (ITreeViewTabProvider tabs in tabContainer.TabsProvider)
+                    foreach (ITreeViewTabProvider tab in tabContainer.TabsProvider)
                     {
                         // This is a per-tab guard. A tab whose lookup or refresh throws is
                         // skipped, and the remaining tabs and nodes are still processed.
@@ -789,13 +789,13 @@ namespace BrineRen.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
                             // shared interface is required. If the name is overloaded,
                             // GetMethod(string) throws AmbiguousMatchException, and the inner
                             // catch swallows it.
-                            var refreshMethod = tabs.GetType().GetMethod(nameof(GenericMouseMoveChangeImageTabProviderBase.RefreshTabImages));
+                            var refreshMethod = tab.GetType().GetMethod(nameof(GenericMouseMoveChangeImageTabProviderBase.RefreshTabImages));
 
                             if (refreshMethod != null) //only underlying classes for a single view might no support any kind of Tab refresh method
                             {
                                 if (EffectiveConfigurationVm.GetType() == typeof(PartConfigurationVM) || EffectiveConfigurationVm.GetType() == typeof(SheathingConfigurationVM))
                                 {
-                                    refreshMethod.Invoke(tabs, new object[] { EffectiveConfigurationVm });
+                                    refreshMethod.Invoke(tab, new object[] { EffectiveConfigurationVm });
                                 }
                             }
                         }

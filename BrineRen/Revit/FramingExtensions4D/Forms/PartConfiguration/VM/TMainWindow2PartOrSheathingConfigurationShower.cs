@@ -215,24 +215,24 @@ namespace BrineRen.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
             String pathBinding = null;
 
             {
-                var effectiveVm = shower.ConfigManager.GetCurentConfigVM().EffectiveConfigurationVm as SheathingConfigurationVM;
-                if (effectiveVm != null)
+                var effectiveSheathingVm = shower.ConfigManager.GetCurentConfigVM().EffectiveConfigurationVm as SheathingConfigurationVM;
+                if (effectiveSheathingVm != null)
                 {
                     pathBinding = "HideUnusedTabs";
-                    effectiveVm.Visibility = new SheathingConfigurationVM.VisibilitySettings(partLayerMetadata);
+                    effectiveSheathingVm.Visibility = new SheathingConfigurationVM.VisibilitySettings(partLayerMetadata);
                 }
                 else
                 {
-                    var effectiveVM2 = shower.ConfigManager.GetCurentConfigVM().EffectiveConfigurationVm as PartConfigurationVM;
-                    if (effectiveVM2 != null)
+                    var effectivePartVm = shower.ConfigManager.GetCurentConfigVM().EffectiveConfigurationVm as PartConfigurationVM;
+                    if (effectivePartVm != null)
                     {
                         pathBinding = "HideUnusedTabs";
-                        effectiveVM2.Visibility = new PartConfigurationVM.VisibilitySettings(partLayerMetadata);
+                        effectivePartVm.Visibility = new PartConfigurationVM.VisibilitySettings(partLayerMetadata);
                     }
                 }
             }
 
-            var pcv = shower.ConfigManager.GetCurentConfigVM();
+            var currentConfigVm = shower.ConfigManager.GetCurentConfigVM();
 
             var hideUnusedTabsCheckbox = new CheckBox
             {
@@ -254,7 +254,7 @@ namespace BrineRen.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
             // rebinds it to each newly selected VM.
             var binding = new Binding(pathBinding)
             {
-                Source = pcv.EffectiveConfigurationVm,
+                Source = currentConfigVm.EffectiveConfigurationVm,
             };
             hideUnusedTabsCheckbox.SetBinding(CheckBox.IsCheckedProperty, binding);
 
@@ -277,14 +277,14 @@ namespace BrineRen.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
                 }
                 else
                 {
-                    var sheathingConfigurationVm = args.ConfigVm as PartConfigurationVM;
-                    if (sheathingConfigurationVm != null)
+                    var partConfigurationVm = args.ConfigVm as PartConfigurationVM;
+                    if (partConfigurationVm != null)
                     {
-                        sheathingConfigurationVm.Visibility = new PartConfigurationVM.VisibilitySettings(partLayerMetadata);
+                        partConfigurationVm.Visibility = new PartConfigurationVM.VisibilitySettings(partLayerMetadata);
 
                         var b = new Binding(pathBinding)
                         {
-                            Source = sheathingConfigurationVm,
+                            Source = partConfigurationVm,
                         };
                         hideUnusedTabsCheckbox.SetBinding(CheckBox.IsCheckedProperty, b);
                     }
@@ -313,17 +313,17 @@ namespace BrineRen.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
             }
 
             {
-                var effectiveVm = shower.ConfigManager.GetCurentConfigVM().EffectiveConfigurationVm as SheathingConfigurationVM;
-                if (effectiveVm != null)
+                var effectiveSheathingVm = shower.ConfigManager.GetCurentConfigVM().EffectiveConfigurationVm as SheathingConfigurationVM;
+                if (effectiveSheathingVm != null)
                 {
-                    effectiveVm.UpdateForOpeningModification(partLayerMetadataCast);
+                    effectiveSheathingVm.UpdateForOpeningModification(partLayerMetadataCast);
                 }
                 else
                 {
-                    var effectiveVM2 = shower.ConfigManager.GetCurentConfigVM().EffectiveConfigurationVm as PartConfigurationVM;
-                    if (effectiveVM2 != null)
+                    var effectivePartVm = shower.ConfigManager.GetCurentConfigVM().EffectiveConfigurationVm as PartConfigurationVM;
+                    if (effectivePartVm != null)
                     {
-                        effectiveVM2.UpdateForOpeningModification(partLayerMetadataCast);
+                        effectivePartVm.UpdateForOpeningModification(partLayerMetadataCast);
                     }
                 }
             }
@@ -337,10 +337,10 @@ namespace BrineRen.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
                 }
                 else
                 {
-                    var sheathingConfigurationVm = args.ConfigVm as PartConfigurationVM;
-                    if (sheathingConfigurationVm != null)
+                    var partConfigurationVm = args.ConfigVm as PartConfigurationVM;
+                    if (partConfigurationVm != null)
                     {
-                        sheathingConfigurationVm.UpdateForOpeningModification(partLayerMetadataCast);
+                        partConfigurationVm.UpdateForOpeningModification(partLayerMetadataCast);
                     }
                 }
 

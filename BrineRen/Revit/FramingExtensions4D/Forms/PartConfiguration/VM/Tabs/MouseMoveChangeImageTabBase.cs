@@ -157,22 +157,22 @@ namespace BrineRen.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs
             {
                 if (param != null)
                 {
-                    UiGroupCaption grgc = param as UiGroupCaption;
-                    if (grgc != null)
+                    UiGroupCaption caption = param as UiGroupCaption;
+                    if (caption != null)
                     {
                         // An empty image name on the caption resets only that view to its default.
-                        if (!String.IsNullOrWhiteSpace(grgc.DisplayImage))
+                        if (!String.IsNullOrWhiteSpace(caption.DisplayImage))
                         {
-                            SetPrimaryImage(grgc.DisplayImage);
+                            SetPrimaryImage(caption.DisplayImage);
                         }
                         else
                         {
                             SetPrimaryImage("");
                         }
 
-                        if (!String.IsNullOrWhiteSpace(grgc.DisplayImageSecondary))
+                        if (!String.IsNullOrWhiteSpace(caption.DisplayImageSecondary))
                         {
-                            SetSecondaryImage(grgc.DisplayImageSecondary);
+                            SetSecondaryImage(caption.DisplayImageSecondary);
                         }
                         else
                         {

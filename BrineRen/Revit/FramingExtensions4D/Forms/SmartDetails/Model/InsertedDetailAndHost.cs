@@ -10,9 +10,9 @@ namespace BrineRen.Revit.FramingExtensions4D.Forms.SmartDetails.Model {
         public SmartDetailHost DetailAsHostForOtherDetailsInfo;
         public InsertedSmartDetailsByConfig DetailsInsertionGroupInHost;
 
-        public InsertedDetailAndHost(IEInfo detailInfo, SmartDetailHost hostInfoInfo, InsertedSmartDetailsByConfig detailsInsertionGroupInHost, Element detail, SmartDetailHost detailAsHostForOtherDetailsInfo) {
+        public InsertedDetailAndHost(IEInfo detailInfo, SmartDetailHost detailHostInfo, InsertedSmartDetailsByConfig detailsInsertionGroupInHost, Element detail, SmartDetailHost detailAsHostForOtherDetailsInfo) {
             this.DetailInfo = detailInfo;
-            this.DetailHostInfo = hostInfoInfo;
+            this.DetailHostInfo = detailHostInfo;
             this.DetailsInsertionGroupInHost = detailsInsertionGroupInHost;
             this.Detail = detail;
             this.DetailAsHostForOtherDetailsInfo = detailAsHostForOtherDetailsInfo;

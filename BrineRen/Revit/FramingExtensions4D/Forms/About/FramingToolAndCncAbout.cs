@@ -17,11 +17,11 @@ namespace BrineRen.Revit.FramingExtensions4D.Forms.About
         {
             // The tool name is inserted as-is, so a null or empty currentToolName still yields a
             // note, just without a name.
-            var s = string.Format("Note: This {0} release requires the latest release of CNC Exporter", currentToolName);
+            var note = string.Format("Note: This {0} release requires the latest release of CNC Exporter", currentToolName);
 
             // The note is passed in place of defaultAboutText, which this method never uses; the
             // current package is hidden.
-            var about = new FormAbout(ip, p, cid, s, ShowCurrentPackage: false)
+            var about = new FormAbout(ip, p, cid, note, ShowCurrentPackage: false)
             {
                 Text = title
             };

@@ -15,29 +15,29 @@ namespace BrineRen.Revit.FramingExtensions4D
             // Setting Source loads the XAML at once, so a wrong path fails here rather than when a
             // template is first used. The fixed assembly name must match the assembly that holds
             // these files.
-            var tuncResourceDictionary = new ResourceDictionary() { Source = new Uri("pack://application:,,,/BrineRen.Revit.FramingExtensions4D;component/Forms/Dictionaries/ComboBox.xaml", UriKind.RelativeOrAbsolute) };
-            var tuncResourceDictionaryHeaderTemplates = new ResourceDictionary() { Source = new Uri("pack://application:,,,/BrineRen.Revit.FramingExtensions4D;component/Forms/Dictionaries/HeaderTemplates.xaml", UriKind.RelativeOrAbsolute) };
-            var tuncResourceDictionarySmartAssemblies = new ResourceDictionary() { Source = new Uri("pack://application:,,,/BrineRen.Revit.FramingExtensions4D;component/Forms/SmartAssemblies/Templates.xaml", UriKind.RelativeOrAbsolute) };
-            var tuncResourceDictionarySmartAssembliesConfigVmTemplates = new ResourceDictionary() { Source = new Uri("pack://application:,,,/BrineRen.Revit.FramingExtensions4D;component/Forms/SmartAssemblies/ConfigTemplates.xaml", UriKind.RelativeOrAbsolute) };
-            var tuncResourceDictionaryTabTemplates = new ResourceDictionary() { Source = new Uri("pack://application:,,,/BrineRen.Revit.FramingExtensions4D;component/Forms/PartConfiguration/View/TabTemplates.xaml", UriKind.RelativeOrAbsolute) };
-            var tuncResourceDictionaryJoinConfigVmTabTemplates = new ResourceDictionary() { Source = new Uri("pack://application:,,,/BrineRen.Revit.FramingExtensions4D;component/Classes/Joins/CustomFramingJoins/ViewModel/CustomJoinVmTabTemplates.xaml", UriKind.RelativeOrAbsolute) };
-            var tuncResourceDictionaryJoinRoofTabTemplates = new ResourceDictionary() { Source = new Uri("pack://application:,,,/BrineRen.Revit.FramingExtensions4D;component/Classes/Roof/HipValley/HipValleyConfigVmTabTemplates.xaml", UriKind.RelativeOrAbsolute) };
-            var tuncResourceDictionaryTabTemplatesSmartDims = new ResourceDictionary() { Source = new Uri("pack://application:,,,/BrineRen.Revit.FramingExtensions4D;component/Forms/FramingDimensioning/UI/Resources/TemplateResources/TabTemplates.xaml", UriKind.RelativeOrAbsolute) };
-            var tuncCncMarksTemplates = new ResourceDictionary() { Source = new Uri("pack://application:,,,/BrineRen.Revit.FramingExtensions4D;component/Classes/CNC/MarkingConfig/Templates.xaml", UriKind.RelativeOrAbsolute) };
-            var tuncResourceDictionaryNumberingTemplates = new ResourceDictionary() { Source = new Uri("pack://application:,,,/BrineRen.Revit.FramingExtensions4D;component/Classes/Mark/NumberingSetup/View/NumberingSetupTabTemplates.xaml", UriKind.RelativeOrAbsolute) };
+            var resourceDictionaryComboBox = new ResourceDictionary() { Source = new Uri("pack://application:,,,/BrineRen.Revit.FramingExtensions4D;component/Forms/Dictionaries/ComboBox.xaml", UriKind.RelativeOrAbsolute) };
+            var resourceDictionaryHeaderTemplates = new ResourceDictionary() { Source = new Uri("pack://application:,,,/BrineRen.Revit.FramingExtensions4D;component/Forms/Dictionaries/HeaderTemplates.xaml", UriKind.RelativeOrAbsolute) };
+            var resourceDictionarySmartAssemblies = new ResourceDictionary() { Source = new Uri("pack://application:,,,/BrineRen.Revit.FramingExtensions4D;component/Forms/SmartAssemblies/Templates.xaml", UriKind.RelativeOrAbsolute) };
+            var resourceDictionarySmartAssembliesConfigVmTemplates = new ResourceDictionary() { Source = new Uri("pack://application:,,,/BrineRen.Revit.FramingExtensions4D;component/Forms/SmartAssemblies/ConfigTemplates.xaml", UriKind.RelativeOrAbsolute) };
+            var resourceDictionaryTabTemplates = new ResourceDictionary() { Source = new Uri("pack://application:,,,/BrineRen.Revit.FramingExtensions4D;component/Forms/PartConfiguration/View/TabTemplates.xaml", UriKind.RelativeOrAbsolute) };
+            var resourceDictionaryJoinConfigVmTabTemplates = new ResourceDictionary() { Source = new Uri("pack://application:,,,/BrineRen.Revit.FramingExtensions4D;component/Classes/Joins/CustomFramingJoins/ViewModel/CustomJoinVmTabTemplates.xaml", UriKind.RelativeOrAbsolute) };
+            var resourceDictionaryJoinRoofTabTemplates = new ResourceDictionary() { Source = new Uri("pack://application:,,,/BrineRen.Revit.FramingExtensions4D;component/Classes/Roof/HipValley/HipValleyConfigVmTabTemplates.xaml", UriKind.RelativeOrAbsolute) };
+            var resourceDictionaryTabTemplatesSmartDims = new ResourceDictionary() { Source = new Uri("pack://application:,,,/BrineRen.Revit.FramingExtensions4D;component/Forms/FramingDimensioning/UI/Resources/TemplateResources/TabTemplates.xaml", UriKind.RelativeOrAbsolute) };
+            var cncMarksTemplates = new ResourceDictionary() { Source = new Uri("pack://application:,,,/BrineRen.Revit.FramingExtensions4D;component/Classes/CNC/MarkingConfig/Templates.xaml", UriKind.RelativeOrAbsolute) };
+            var resourceDictionaryNumberingTemplates = new ResourceDictionary() { Source = new Uri("pack://application:,,,/BrineRen.Revit.FramingExtensions4D;component/Classes/Mark/NumberingSetup/View/NumberingSetupTabTemplates.xaml", UriKind.RelativeOrAbsolute) };
 
             // For duplicate keys, WPF takes the dictionary merged last. Reordering these adds
             // changes which template wins.
-            window.Resources.MergedDictionaries.Add(tuncResourceDictionary);
-            window.Resources.MergedDictionaries.Add(tuncResourceDictionaryHeaderTemplates);
-            window.Resources.MergedDictionaries.Add(tuncResourceDictionarySmartAssemblies);
-            window.Resources.MergedDictionaries.Add(tuncResourceDictionarySmartAssembliesConfigVmTemplates);
-            window.Resources.MergedDictionaries.Add(tuncResourceDictionaryTabTemplates);
-            window.Resources.MergedDictionaries.Add(tuncResourceDictionaryJoinConfigVmTabTemplates);
-            window.Resources.MergedDictionaries.Add(tuncResourceDictionaryJoinRoofTabTemplates);
-            window.Resources.MergedDictionaries.Add(tuncResourceDictionaryTabTemplatesSmartDims);
-            window.Resources.MergedDictionaries.Add(tuncCncMarksTemplates);
-            window.Resources.MergedDictionaries.Add(tuncResourceDictionaryNumberingTemplates);
+            window.Resources.MergedDictionaries.Add(resourceDictionaryComboBox);
+            window.Resources.MergedDictionaries.Add(resourceDictionaryHeaderTemplates);
+            window.Resources.MergedDictionaries.Add(resourceDictionarySmartAssemblies);
+            window.Resources.MergedDictionaries.Add(resourceDictionarySmartAssembliesConfigVmTemplates);
+            window.Resources.MergedDictionaries.Add(resourceDictionaryTabTemplates);
+            window.Resources.MergedDictionaries.Add(resourceDictionaryJoinConfigVmTabTemplates);
+            window.Resources.MergedDictionaries.Add(resourceDictionaryJoinRoofTabTemplates);
+            window.Resources.MergedDictionaries.Add(resourceDictionaryTabTemplatesSmartDims);
+            window.Resources.MergedDictionaries.Add(cncMarksTemplates);
+            window.Resources.MergedDictionaries.Add(resourceDictionaryNumberingTemplates);
         }
 
         /// <summary>

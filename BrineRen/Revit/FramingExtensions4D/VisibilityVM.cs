@@ -12,7 +12,7 @@ namespace BrineRen.Revit.FramingExtensions4D
         private bool _back;
         private bool _front = true;
         private bool _side = true;
-        private bool _isMainGeomentryFrontEnabled = true;
+        private bool _isMainGeomentryFrontReadOnly = true;
 
         public VisibilityVM()
         {
@@ -64,11 +64,11 @@ namespace BrineRen.Revit.FramingExtensions4D
         {
             get
             {
-                return _isMainGeomentryFrontEnabled;
+                return _isMainGeomentryFrontReadOnly;
             }
             set
             {
-                _isMainGeomentryFrontEnabled = value;
+                _isMainGeomentryFrontReadOnly = value;
                 OnPropertyChanged(nameof(IsMainGeomentryFrontReadOnly));
             }
         }

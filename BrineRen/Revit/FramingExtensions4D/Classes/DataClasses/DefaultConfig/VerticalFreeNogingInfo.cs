@@ -42,7 +42,7 @@ public class VerticalFreeNogingInfo : NoggingInfo
         CopyFields(fromBase);
     }
 
-    public VerticalFreeNogingInfo(VerticalFreeNogingInfo fromBase, bool temp) : this(fromBase as NoggingInfo)
+    public VerticalFreeNogingInfo(VerticalFreeNogingInfo fromBase, bool temp) : this(fromBase)
     {
         Settings = fromBase.Settings;
         AddByFrame = fromBase.AddByFrame;

@@ -31,7 +31,7 @@ namespace BrineRen.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig
             Depth = commonTypeInfo.Depth;
         }
 
-        public OriginalTypeInfoNotFoundInCurrentProject(BrineRen.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig.OpeningModel.Configurations.LayeredTypes.SerializedType commonTypeInfo)
+        public OriginalTypeInfoNotFoundInCurrentProject(SerializedType commonTypeInfo)
         {
             TypeName = commonTypeInfo.TypeName;
             TypeFamilyName = commonTypeInfo.TypeFamilyName;
@@ -62,7 +62,7 @@ namespace BrineRen.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig
         /// Uses ReferenceEquals for the null check, so a user-defined == on SerializedType cannot
         /// change the result. Like the other overload, only name, family and UID are compared.
         /// </summary>
-        public bool IsEqaulTo(BrineRen.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig.OpeningModel.Configurations.LayeredTypes.SerializedType commonTypeInfo)
+        public bool IsEqaulTo(SerializedType commonTypeInfo)
         {
             return !ReferenceEquals(commonTypeInfo, null) && (commonTypeInfo.TypeName == TypeName && commonTypeInfo.TypeFamilyName == TypeFamilyName && commonTypeInfo.TypeUID == TypeUID);
         }

@@ -8,9 +8,9 @@ namespace BrineRen.Revit.FramingExtensions4D.Classes.Framing.Update
 	/// </summary>
 	public class PlannarFaceData
 	{
-		private Autodesk.Revit.DB.Transform _t;
-		private Autodesk.Revit.DB.XYZ _normal;
-		private Autodesk.Revit.DB.XYZ _origin;
+		private Transform _t;
+		private XYZ _normal;
+		private XYZ _origin;
 
 		public XYZ Normal
 		{

@@ -30,10 +30,10 @@ namespace BrineRen.Tests.CncWood
         internal static List<IParamInfo> Params(params string[] names) =>
             names.Select(n => (IParamInfo)new ParamInfo("uid-" + n, n)).ToList();
 
-        private static MainExportConfigTreeWindowVM Open(CncType type, ExportConfiguration sas, List<IParamInfo> splitParams = null)
+        private static MainExportConfigTreeWindowVM Open(CncType type, ExportConfiguration config, List<IParamInfo> splitParams = null)
         {
             Core.SawType = type;
-            return new MainExportConfigTreeWindowVM(sas, new FileNamingPartsFiller(Params("Mark", "Level"), splitParams ?? Params("Mark", "Level")));
+            return new MainExportConfigTreeWindowVM(config, new FileNamingPartsFiller(Params("Mark", "Level"), splitParams ?? Params("Mark", "Level")));
         }
 
         private static string[] NodeTags(TreeWindowVM vm) => vm.TreeNodes.Select(n => n.TAG).ToArray();
@@ -44,57 +44,57 @@ namespace BrineRen.Tests.CncWood
         [Fact]
         public void FramingLine_FileAndFolderNamingTabsAndAdvancedNode()
         {
-            var sas = new ExportConfiguration();
-            sas.FileNamingConfigByParams.FileNamingByParams = new List<IParamInfo> { new ParamInfo("uid-Level", "Old name") };
-            sas.FileNamingConfigByParams.FolderNamingByParams = null;
+            var config = new ExportConfiguration();
+            config.FileNamingConfigByParams.FileNamingByParams = new List<IParamInfo> { new ParamInfo("uid-Level", "Old name") };
+            config.FileNamingConfigByParams.FolderNamingByParams = null;
 
-            var vm = Open(CncType.FramingLine, sas);
+            var vm = Open(CncType.FramingLine, config);
 
             Assert.Equal(new[] { "CommonSettings", "ExportSettings", "AdvancedSetupConfiguration" }, NodeTags(vm));
             Assert.Equal(new[] { "ExportSettingsTab", "FileNamingTab", "FolderNamingTab" }, TabTags(vm.TreeNodes[1]));
-            Assert.All(vm.TreeNodes.SelectMany(n => n.TabsProvider).Cast<TreeViewTabProviderBase>(), t => Assert.Same(sas, t.Data));
-            var naming = sas.FileNamingConfigByParams;
+            Assert.All(vm.TreeNodes.SelectMany(n => n.TabsProvider).Cast<TreeViewTabProviderBase>(), t => Assert.Same(config, t.Data));
+            var naming = config.FileNamingConfigByParams;
             Assert.Equal("Level", Assert.Single(naming.FileNamingByParams).NameSource);
             Assert.Empty(naming.FolderNamingByParams);
             Assert.Same(naming.FileNamingByParams, naming.FileNamingByParamsVM.NamingParts);
             Assert.NotNull(naming.FolderNamingByParamsVM);
-            Assert.Null(sas.FileVersionVm);
-            Assert.Null(sas.AssemblyStationConfig.SplitBundlesByParameterVM);
+            Assert.Null(config.FileVersionVm);
+            Assert.Null(config.AssemblyStationConfig.SplitBundlesByParameterVM);
         }
 
         [Fact]
         public void CutSaw_CutsNamingTabWithoutFileNaming()
         {
-            var sas = new ExportConfiguration();
-            var vm = Open(CncType.CutSaw, sas);
+            var config = new ExportConfiguration();
+            var vm = Open(CncType.CutSaw, config);
 
             Assert.Equal(new[] { "CommonSettings", "ExportSettings", "AdvancedSetupConfiguration" }, NodeTags(vm));
             Assert.Equal(new[] { "ExportSettingsTab", "CutsNamingTab" }, TabTags(vm.TreeNodes[1]));
-            Assert.Null(sas.FileNamingConfigByParams.FileNamingByParamsVM);
+            Assert.Null(config.FileNamingConfigByParams.FileNamingByParamsVM);
         }
 
         [Fact]
         public void AssemblyStation_SplitParameterSelectedByUidElseFirstElseNoneAndSavesTheChoice()
         {
-            var sas = new ExportConfiguration();
-            sas.AssemblyStationConfig.SplitBundlesByParameterGuid = "uid-Level";
-            sas.FileNamingConfigByParams.SplitByParameterGuid = "uid-gone";
+            var config = new ExportConfiguration();
+            config.AssemblyStationConfig.SplitBundlesByParameterGuid = "uid-Level";
+            config.FileNamingConfigByParams.SplitByParameterGuid = "uid-gone";
 
-            var vm = Open(CncType.AssemblyStation, sas);
+            var vm = Open(CncType.AssemblyStation, config);
 
             Assert.Equal(new[] { "CommonSettings", "ExportSettings" }, NodeTags(vm));
             Assert.Equal(new[] { "ExportSettingsTab", "FileNamingTab" }, TabTags(vm.TreeNodes[1]));
-            Assert.Equal("Level", sas.AssemblyStationConfig.SplitBundlesByParameterVM.SelectedItem.Value.NameSource);
-            Assert.Equal("Mark", sas.FileNamingConfigByParams.SplitByParameterVM.SelectedItem.Value.NameSource);
-            Assert.Equal("uid-Mark", sas.FileNamingConfigByParams.SplitByParameterGuid);
+            Assert.Equal("Level", config.AssemblyStationConfig.SplitBundlesByParameterVM.SelectedItem.Value.NameSource);
+            Assert.Equal("Mark", config.FileNamingConfigByParams.SplitByParameterVM.SelectedItem.Value.NameSource);
+            Assert.Equal("uid-Mark", config.FileNamingConfigByParams.SplitByParameterGuid);
 
             // The saved Guids follow the parameter the user chooses.
-            var bundles = sas.AssemblyStationConfig.SplitBundlesByParameterVM;
+            var bundles = config.AssemblyStationConfig.SplitBundlesByParameterVM;
             bundles.SelectedItem = bundles.Items[0];
-            var files = sas.FileNamingConfigByParams.SplitByParameterVM;
+            var files = config.FileNamingConfigByParams.SplitByParameterVM;
             files.SelectedItem = files.Items[1];
-            Assert.Equal("uid-Mark", sas.AssemblyStationConfig.SplitBundlesByParameterGuid);
-            Assert.Equal("uid-Level", sas.FileNamingConfigByParams.SplitByParameterGuid);
+            Assert.Equal("uid-Mark", config.AssemblyStationConfig.SplitBundlesByParameterGuid);
+            Assert.Equal("uid-Level", config.FileNamingConfigByParams.SplitByParameterGuid);
 
             var none = new ExportConfiguration();
             Open(CncType.AssemblyStation, none, new List<IParamInfo>());
@@ -127,15 +127,15 @@ namespace BrineRen.Tests.CncWood
         [Fact]
         public void SettingsChange_RefreshesTabImagesPastFailingTab()
         {
-            var sas = new ExportConfiguration();
-            var vm = Open(CncType.Saw, sas);
+            var config = new ExportConfiguration();
+            var vm = Open(CncType.Saw, config);
             var tab = new RecordingTab();
             vm.TreeNodes[0].TabsProvider.Insert(0, new FailingTab());
             vm.TreeNodes[1].TabsProvider.Add(tab);
 
-            sas.ExportedCncFileVersion = new SemanticVersion(4, 0, 0);
+            config.ExportedCncFileVersion = new SemanticVersion(4, 0, 0);
 
-            Assert.Same(sas, tab.Received);
+            Assert.Same(config, tab.Received);
         }
     }
 }

@@ -5,10 +5,7 @@ using Autodesk.Revit.DB;
 using BrineRen.Revit.Extentions; 
 using BrineRen.Common; 
 
-using Autodesk.Revit.DB;
-using BrineRen.Revit.Extentions;
 using BrineRen.Geometry;
-using BrineRen.Revit.Extentions;
 
 
 

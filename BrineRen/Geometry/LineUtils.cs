@@ -12,10 +12,10 @@ namespace BrineRen.Geometry
                 return ReferenceEquals(first, second);
             }
 
-            XYZ a0 = CurveUtils.GetEndPoint(first, 0), a1 = CurveUtils.GetEndPoint(first, 1);
-            XYZ b0 = CurveUtils.GetEndPoint(second, 0), b1 = CurveUtils.GetEndPoint(second, 1);
-            return (a0.IsAlmostEqualTo(b0) && a1.IsAlmostEqualTo(b1))
-                || (a0.IsAlmostEqualTo(b1) && a1.IsAlmostEqualTo(b0));
+            XYZ firstStart = CurveUtils.GetEndPoint(first, 0), firstEnd = CurveUtils.GetEndPoint(first, 1);
+            XYZ secondStart = CurveUtils.GetEndPoint(second, 0), secondEnd = CurveUtils.GetEndPoint(second, 1);
+            return (firstStart.IsAlmostEqualTo(secondStart) && firstEnd.IsAlmostEqualTo(secondEnd))
+                || (firstStart.IsAlmostEqualTo(secondEnd) && firstEnd.IsAlmostEqualTo(secondStart));
         }
     }
 }

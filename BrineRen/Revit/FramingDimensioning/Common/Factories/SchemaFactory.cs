@@ -11,16 +11,16 @@ public class SchemaFactory(string name) : IFactory<Schema, Guid> {
 	public Schema Create(Guid id) => this.Create<string>(id);
 
 	public Schema Create<T>(Guid id) {
-		var b = new SchemaBuilder(id);
+		var builder = new SchemaBuilder(id);
 
 		// Public access lets any add-in read and write data stored under this schema.
-		b.SetReadAccessLevel(Public);
-		b.SetWriteAccessLevel(Public);
+		builder.SetReadAccessLevel(Public);
+		builder.SetWriteAccessLevel(Public);
 
-		b.SetSchemaName(name);
+		builder.SetSchemaName(name);
 		// Each entry is keyed by Guid with a T value, so readers must use those same types.
-		b.AddMapField("name", typeof(Guid), typeof(T));
+		builder.AddMapField("name", typeof(Guid), typeof(T));
 
-		return b.Finish();
+		return builder.Finish();
 	}
 }

@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Xml.Serialization;
 using Autodesk.Revit.DB;
+using Autodesk.Revit.DB.Structure;
 using BrineRen.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig.Config;
 using BrineRen.Revit.FramingExtensions4D.Classes.Utils;
 using BrineRen.Revit.FramingExtensions4D.Forms.PartConfiguration.VM;
@@ -65,9 +66,9 @@ namespace Ac.Revit.Framing4D.UI.ViewModels.FrameHostTypes
 
             config._otherHostTypes = stored.Where(x => config.HostTypes.All(h => h.UniqueId != x.UniqueId)).ToList();
             config._sheathingConfigs.AddRange(PartOrSheathingConfigurationVmRepository<SheathingConfigurationVM>.GetRepository().GetConfigBaseInfo()
-                .Select(x => new FrameConfigurationBase(x.ConfigurationName, x.GUID, ConfigurationType.NONE, 0)));
+                .Select(x => new FrameConfigurationBase(x.ConfigurationName, x.GUID, ConfigurationType.NONE, (int)StructuralMaterialType.Undefined)));
             config._panelingConfigs.AddRange(PartOrSheathingConfigurationVmRepository<PartConfigurationVM>.GetRepository().GetConfigBaseInfo()
-                .Select(x => new FrameConfigurationBase(x.ConfigurationName, x.GUID, ConfigurationType.NONE, 0)));
+                .Select(x => new FrameConfigurationBase(x.ConfigurationName, x.GUID, ConfigurationType.NONE, (int)StructuralMaterialType.Undefined)));
             return config;
         }
 

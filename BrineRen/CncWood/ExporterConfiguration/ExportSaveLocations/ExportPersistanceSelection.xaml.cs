@@ -3,7 +3,7 @@ using System.Windows.Controls;
 namespace BrineRen.CncWood.ExporterConfiguration.ExportSaveLocations
 {
   /// <summary>
-  /// Interaction logic for ExportPersistanceSelectionView.xaml
+  /// Interaction logic for ExportPersistanceSelection.xaml
   /// </summary>
   public partial class ExportPersistanceSelection : UserControl
   {

@@ -23,7 +23,7 @@ namespace BrineRen.Revit.FramingExtensions4D.Classes.Utils
       return new ConfigurePathsShower()
         .SetRepositoryDirectory(configDirectoryPath)
         .SetInitialPersonalPath(initialPersonalPath)
-        .CreateDockSettingsProvider()
+        .CreateConfigurePathsController()
         .Load()
         .Configs.Count > 0;
     }

@@ -38,7 +38,7 @@ namespace BrineRen.CommonControls.UI.RepositoriesUI.RepositoryPath.View
             return this;
         }
 
-        public ConfigurePathsController CreateDockSettingsProvider()
+        public ConfigurePathsController CreateConfigurePathsController()
         {
             return ConfigurePathsController.Create()
                 .SetDirectoryPath(_repositoryDirectory)
@@ -51,7 +51,7 @@ namespace BrineRen.CommonControls.UI.RepositoriesUI.RepositoryPath.View
         /// </summary>
         public bool ShowDialog()
         {
-            var provider = CreateDockSettingsProvider();
+            var provider = CreateConfigurePathsController();
             var settings = provider.Load();
             using (var dialog = new FolderBrowserDialog())
             {
